@@ -1,0 +1,126 @@
+using Minotra.Core.Error;
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace Minotra.Core.Callmonitor
+{
+    public class Fritzbox
+    {
+        public event Service.OnIncomingCallEventHandler OnIncomingCall;
+        public event Service.OnExceptionEventHandler OnException;
+
+        private int mPort = 1012;
+        private string mIp;
+
+        private TcpClient mClient;
+        private NetworkStream mStream;
+        private Thread mThread;
+
+        private bool mRunning = false;
+
+        public Fritzbox(string ip, int port = 1012)
+        {
+            mIp = ip;
+            mPort = port;
+        }
+
+        public void Start()
+        {
+            try
+            {
+                if (!mRunning)
+                {
+                    mRunning = true;
+                    mThread = new Thread(CallMonitoring);
+                    mThread.IsBackground = true;
+                    mThread.Start();
+                }
+            }
+            catch (Exception ex)
+            {
+                RaiseOnException(new Callmonitor.OnExceptionArgs(ex));
+                Log.Write(ex);
+            }
+        }
+
+        public void Stop()
+        {
+            try
+            {
+                if (mClient != null)
+                {
+                    if (mClient.Connected)
+                    {
+                        mClient.Close();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                RaiseOnException(new Callmonitor.OnExceptionArgs(ex));
+                Log.Write(ex);
+            }
+
+        }
+
+        private void CallMonitoring()
+        {
+            try
+            {
+                mClient = new TcpClient();
+
+                IPAddress ip = IPAddress.Parse(mIp);
+                mClient.Connect(ip, mPort);
+
+                mStream = mClient.GetStream();
+
+                StreamReader reader = new StreamReader(mStream);
+
+                string data = string.Empty;
+                while (mClient.Connected)
+                {
+                    if (mStream.DataAvailable)
+                    {
+                        data = reader.ReadLine();
+                        if (data != "")
+                        {
+                            string[] Parts = data.Split(new string[] { ";" }, StringSplitOptions.None);
+                            if (Parts != null && Parts.Length >= 7)
+                            {
+                                switch (Parts[1].ToLower())
+                                {
+                                    case "ring":
+                                        RaiseOnIncomingCall(new OnIncomingCallArgs(Parts[3]));
+                                        break;
+                                }
+                            }
+                        }
+                    }
+                    Thread.Sleep(50);
+                }
+            }
+            catch (Exception ex)
+            {
+                RaiseOnException(new Callmonitor.OnExceptionArgs(ex));
+                Log.Write(ex);
+            }
+            finally
+            {
+                mRunning = false;
+            }
+        }
+
+        protected virtual void RaiseOnIncomingCall(OnIncomingCallArgs e)
+        {
+            OnIncomingCall?.Invoke(this, e);
+        }
+
+        protected virtual void RaiseOnException(OnExceptionArgs e)
+        {
+            OnException?.Invoke(this, e);
+        }
+    }
+}
