@@ -1,4 +1,3 @@
-using Minotra.Controls;
 
 namespace Minotra.Models
 {

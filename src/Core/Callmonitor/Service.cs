@@ -1,4 +1,3 @@
-using Minotra.Controls;
 using Minotra.Core.Error;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;

@@ -139,7 +139,7 @@ namespace Minotra.Forms.Controls
       {
         // The ingredient picker offers only catalogue entries of type INGREDIENT, taken when the
         // row is built.
-        List<OrderItem> ingrs = mOrderItems.Where(m => m.ItemType == OrderItem.ItemTypes.INGREDIENT).ToList();
+        List<OrderItem> ingrs = mOrderItems.Where(m => m.ItemType == Models.OrderItem.ItemTypes.INGREDIENT).ToList();
         if (ingrs != null && ingrs.Count > 0)
         {
           ingredient.DataSource = ingrs;
@@ -515,7 +515,7 @@ namespace Minotra.Forms.Controls
             {
               Id = menu.Id,
               MenuId = menu.Id,
-              ItemType = OrderItem.ItemTypes.MENU,
+              ItemType = Models.OrderItem.ItemTypes.MENU,
               Number = menu.OrderNumber,
               Tag = menu,
               Title = menu.Name,
@@ -532,7 +532,7 @@ namespace Minotra.Forms.Controls
             {
               Id = food.Id,
               MenuId = food.MenuId,
-              ItemType = OrderItem.ItemTypes.FOOD,
+              ItemType = Models.OrderItem.ItemTypes.FOOD,
               Number = food.OrderNumber,
               Tag = food,
               Title = food.Name,
@@ -549,7 +549,7 @@ namespace Minotra.Forms.Controls
             {
               Id = drink.Id,
               MenuId = drink.MenuId,
-              ItemType = OrderItem.ItemTypes.DRINK,
+              ItemType = Models.OrderItem.ItemTypes.DRINK,
               Number = drink.OrderNumber,
               Tag = drink,
               Title = drink.Name,
@@ -566,7 +566,7 @@ namespace Minotra.Forms.Controls
             {
               Id = ingredient.Id,
               MenuId = ingredient.MenuId,
-              ItemType = OrderItem.ItemTypes.INGREDIENT,
+              ItemType = Models.OrderItem.ItemTypes.INGREDIENT,
               Number = ingredient.OrderNumber,
               Tag = ingredient,
               Title = ingredient.Name,
@@ -587,7 +587,7 @@ namespace Minotra.Forms.Controls
           {
             Id = service.Id,
             MenuId = null,
-            ItemType = OrderItem.ItemTypes.SERVICE,
+            ItemType = Models.OrderItem.ItemTypes.SERVICE,
             Number = service.OrderNumber,
             Tag = service,
             Title = service.Name,

@@ -38,12 +38,8 @@ namespace Minotra.Core.Database.Controllers
                 var dbFood = await Database.Foods.FirstOrDefaultAsync(m => m.Id == food_id);
                 if (dbFood != null)
                 {
-                    var substanceController = new SubstanceController(Program.Config.DatabasePath);
-                    var ingredientController = new IngredientController(Program.Config.DatabasePath);
-                    // These lists come from separate controllers with their own contexts; removing
-                    // them here relies on those entities being attachable to this context.
-                    var foodIngredients = await ingredientController.FoodIngredients(food_id);
-                    var foodSubstances = await substanceController.FoodSubstances(food_id);
+                    var foodIngredients = await Database.FoodIngredients.Where(m => m.FoodId == food_id).ToListAsync();
+                    var foodSubstances = await Database.FoodSubstances.Where(m => m.FoodId == food_id).ToListAsync();
                     var menuFoods = await Database.MenuFoods.Where(m => m.FoodId == food_id).ToListAsync();
 
                     if (foodIngredients != null && foodIngredients.Count > 0)

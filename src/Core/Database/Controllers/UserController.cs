@@ -1,7 +1,6 @@
 using Minotra.Core.Database.Contexts;
 using Minotra.Core.Security.MD5;
 using Minotra.Core.Utility;
-using Minotra.Controls;
 using Minotra.Models;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Minotra.Core.Database.Contexts;
-using Minotra.Controls;
 using Minotra.Models;
 using System;
 using System.Collections.Generic;

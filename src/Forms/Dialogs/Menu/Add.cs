@@ -5,6 +5,7 @@ using Minotra.Models;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using Size = System.Drawing.Size;
 using System.Threading;
 using System.Windows.Forms;
 

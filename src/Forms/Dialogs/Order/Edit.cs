@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using Size = System.Drawing.Size;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -394,7 +395,7 @@ namespace Minotra.Forms.Dialogs.Order
 		{
 			try
 			{
-				Customer customer = null;
+				Models.Customer customer = null;
 				if (this.mOrder.CustomerId.HasValue)
 				{
 					customer = await this.mCustomerController.GetCustomer(this.mOrder.CustomerId.Value);

@@ -1,0 +1,42 @@
+using Minotra.Core.Database.Contexts;
+using Minotra.Core.Database.Controllers;
+using Minotra.Models;
+using System;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Minotra.Tests
+{
+    /// <summary>
+    /// Each test gets a fresh database made by the program's own schema code, a stored pizzeria
+    /// and a logged-in user, as the running program has them after setup and login.
+    /// </summary>
+    public abstract class Fixture
+    {
+        protected string Db { get; }
+
+        protected Fixture()
+        {
+            Program.Name = "Minotra.Tests";
+            string folder = Path.Combine(Path.GetTempPath(), "minotra-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Db = Path.Combine(folder, "minotra.db");
+            DatabaseContext.Create(Db);
+            Program.Config = new Config { DatabasePath = Db, ImagesPath = folder, AttachmentsPath = folder, InvoicesPath = folder };
+            Program.User = null;
+            var pizzeria = Pizzeria.Default();
+            pizzeria.Name = "Test"; pizzeria.CompanyType = "GmbH"; pizzeria.CeoFirstname = "Anna"; pizzeria.CeoLastname = "Rossi";
+            pizzeria.City = "Berlin"; pizzeria.Zip = 10115; pizzeria.Street = "Main"; pizzeria.HouseNr = "1"; pizzeria.Email = "a@b.c";
+            pizzeria.TaxId = "DE1"; pizzeria.TaxNr = "1"; pizzeria.TaxPercent = 10; pizzeria.LanguageName = "English"; pizzeria.LanguageLCDI = 1033;
+            pizzeria.CurrencyId = 1; pizzeria.VoucherLength = 8;
+            Run(new PizzeriaController(Db).Create(pizzeria));
+            Run(new UserController(Db).Create(new User { Username = "admin", Password = "secret1" }));
+            Program.User = Run(new UserController(Db).Login("admin", "secret1"));
+            Program.LoadPizzeria();
+        }
+
+        protected static T Run<T>(System.Threading.Tasks.Task<T> task) => task.GetAwaiter().GetResult();
+    }
+}
