@@ -12,6 +12,8 @@ namespace Minotra.Tests
             Assert.NotNull(Program.User);
             Assert.True(Program.Pizzeria.Id > 0);
             Assert.Equal("€", Program.Pizzeria.Currency.Symbol);
+            var box = new Forms.Dialogs.Confirm("t", "m", System.Drawing.Color.Black);
+            Assert.Equal(System.Windows.Forms.DialogResult.None, box.DialogResult);
         }
     }
 }

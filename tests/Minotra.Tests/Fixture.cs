@@ -1,8 +1,11 @@
 using Minotra.Core.Database.Contexts;
 using Minotra.Core.Database.Controllers;
+using Minotra.Core.Utility;
 using Minotra.Models;
 using System;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -17,9 +20,22 @@ namespace Minotra.Tests
     {
         protected string Db { get; }
 
-        protected Fixture()
+        /// <summary>
+        /// The test host is not the program's executable: the program's folder (with Fonts/) is
+        /// the test's output folder. Forms get no synchronization context, so a dialog's awaits
+        /// continue while the test waits for them.
+        /// </summary>
+        static Fixture()
         {
             Program.Name = "Minotra.Tests";
+            typeof(Pathes).GetField("mApplicationPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+            Pathes.Initialize();
+            Fonts.Initialize();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        protected Fixture()
+        {
             string folder = Path.Combine(Path.GetTempPath(), "minotra-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Db = Path.Combine(folder, "minotra.db");
@@ -36,6 +52,11 @@ namespace Minotra.Tests
             Program.User = Run(new UserController(Db).Login("admin", "secret1"));
             Program.LoadPizzeria();
         }
+
+        /// <summary>
+        /// The input of a dialog field, found by its label.
+        /// </summary>
+        protected static T Field<T>(Control form, string label) where T : Control => (T)form.Controls.Find(label, true)[0];
 
         protected static T Run<T>(System.Threading.Tasks.Task<T> task) => task.GetAwaiter().GetResult();
     }

@@ -1,0 +1,74 @@
+using Minotra.Core.Utility;
+using Minotra.Languages;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Minotra.Forms
+{
+    /// <summary>
+    /// The main window: the pizzeria and the logged-in user on top, navigation to the pages on the
+    /// left, the shown page in the middle and a status line at the bottom. Closing it ends the
+    /// program.
+    /// </summary>
+    public class MainWindow : Form
+    {
+        private readonly FlowLayoutPanel mNavigation = new FlowLayoutPanel { Dock = DockStyle.Left, Width = 200, FlowDirection = FlowDirection.TopDown, BackColor = Color.FromArgb(255, 190, 190), Padding = new Padding(5) };
+        private readonly Panel mContent = new Panel { Dock = DockStyle.Fill, BackColor = Color.White };
+        protected readonly Label lblStatus = new Label { Dock = DockStyle.Bottom, Height = 24, TextAlign = ContentAlignment.MiddleLeft };
+
+        public MainWindow()
+        {
+            Text = Program.Pizzeria.Name + " - " + Program.User.FullName;
+            Size = new Size(1400, 900);
+            StartPosition = FormStartPosition.CenterScreen;
+            Icon = Icon.FromHandle(Properties.Resources.no_image.GetHicon());
+            var top = new Label
+            {
+                Dock = DockStyle.Top,
+                Height = 54,
+                BackColor = Color.FromArgb(193, 40, 45),
+                ForeColor = Color.White,
+                Font = Fonts.Faster(20F),
+                TextAlign = ContentAlignment.MiddleLeft,
+                Padding = new Padding(10, 0, 0, 0),
+                Text = Program.Pizzeria.Name + "  |  " + Program.User.FullName
+            };
+            Controls.Add(mContent);
+            Controls.Add(mNavigation);
+            Controls.Add(lblStatus);
+            Controls.Add(top);
+            // The pages, each shown by its navigation button.
+        }
+
+        /// <summary>
+        /// Adds a navigation button that shows the page, creating and initializing it on first use.
+        /// </summary>
+        public void AddPage<T>(string title, Func<T> create, Action<T> initialize) where T : Control
+        {
+            T page = null;
+            AddButton(title, () =>
+            {
+                if (page == null)
+                {
+                    page = create();
+                    page.Dock = DockStyle.Fill;
+                    initialize(page);
+                }
+                mContent.Controls.Clear();
+                mContent.Controls.Add(page);
+            });
+        }
+
+        /// <summary>
+        /// Adds a navigation button that runs the action.
+        /// </summary>
+        public Button AddButton(string title, Action action)
+        {
+            var button = new Button { Text = title, Width = 185, Height = 40, FlatStyle = FlatStyle.Flat, BackColor = Color.White, Font = Fonts.Sans(11F) };
+            button.Click += (s, e) => action();
+            mNavigation.Controls.Add(button);
+            return button;
+        }
+    }
+}
