@@ -39,6 +39,8 @@ namespace Minotra.Forms
             Controls.Add(lblStatus);
             Controls.Add(top);
             // The pages, each shown by its navigation button.
+            AddPage(Strings.LBL_ORDERS, () => new Pages.OrderPage(), p => p.Initialize());
+            AddButton(Strings.LBL_NEW_MENU, () => { using (var add = new Dialogs.Menu.Add()) add.ShowDialog(); });
         }
 
         /// <summary>

@@ -77,7 +77,10 @@ namespace Minotra.Forms.Controls
 
           if (orderNumber != null && amount != null && orderNumber.Tag != null && amount.Value > 0)
           {
-            OrderItem orderItem = (OrderItem)orderNumber.Tag;
+            // Rows bound to the same catalogue entry share its object, so each row hands out a
+            // copy with its own amount and note.
+            OrderItem tag = (OrderItem)orderNumber.Tag;
+            OrderItem orderItem = new OrderItem() { Id = tag.Id, MenuId = tag.MenuId, ItemType = tag.ItemType, Number = tag.Number, Title = tag.Title, Price = tag.Price, Tag = tag.Tag };
             orderItem.Amount = (int)amount.Value;
             orderItem.Info = !string.IsNullOrEmpty(info.Text) ? info.Text : null;
 

@@ -388,7 +388,14 @@ namespace Minotra.Forms.Dialogs.Order
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			base.DialogResult = DialogResult.OK;
+			if (!this.Saveing)
+			{
+				this.lblStatus.Visible = false;
+				this.pbLoading.Visible = true;
+				// Cleared only in SaveAsyncFinish, so further clicks do nothing while a save runs.
+				this.Saveing = true;
+				new Thread(new ThreadStart(this.SaveAsync)).Start();
+			}
 		}
 
 		private async void SaveAsync()
@@ -431,7 +438,9 @@ namespace Minotra.Forms.Dialogs.Order
 						await this.mCustomerController.Save(customer);
 					}
 				}
-				if (this.mVoucher != null && this.mVoucher.Id > 0L)
+				// A voucher already on the order was taken from when it was attached, so only a
+				// newly checked one is used here.
+				if (this.mVoucher != null && this.mVoucher.Id > 0L && string.IsNullOrEmpty(this.mOrder.VoucherCode))
 				{
 					this.mOrder.VoucherCode = this.mVoucher.Code;
 					this.mOrder.VoucherId = new int?(this.mVoucher.Id);
@@ -848,7 +857,6 @@ namespace Minotra.Forms.Dialogs.Order
 			this.txtVoucherCode.Location = new Point(28, 3);
 			this.txtVoucherCode.MaxLength = 32;
 			this.txtVoucherCode.Name = "txtVoucherCode";
-			this.txtVoucherCode.ReadOnly = true;
 			this.txtVoucherCode.Size = new Size(312, 22);
 			this.txtVoucherCode.TabIndex = 0;
 			this.txtVoucherCode.KeyUp += new KeyEventHandler(this.txtVoucherCode_KeyUp);
