@@ -22,34 +22,17 @@ namespace Minotra.Core.Utility
             // Families is ordered by family name rather than by load order, so index 0 is only
             // this font if its name sorts first.
             Font font = new Font(Collection.Families[0], size);
-            return Usable(font);
+            return font;
         }
         public static Font Indie(float size)
         {
             Font font = new Font(Collection.Families[1], size);
-            return Usable(font);
+            return font;
         }
         public static Font Sans(float size)
         {
             Font font = new Font(Collection.Families[2], size);
-            return Usable(font);
-        }
-        /// <summary>
-        /// Under Mono, libgdiplus gives no metrics for a font of a private collection: its Height
-        /// throws, and so does every text box given such a font. The installed font of the same
-        /// name is taken there instead.
-        /// </summary>
-        private static Font Usable(Font font)
-        {
-            try
-            {
-                font.GetHeight();
-                return font;
-            }
-            catch (System.ArgumentException)
-            {
-                return new Font(font.FontFamily.Name, font.Size, font.Style);
-            }
+            return font;
         }
     }
 }
