@@ -5,6 +5,7 @@ using Minotra.Core.Utility;
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 
 namespace Minotra
 {
@@ -21,6 +22,8 @@ namespace Minotra
         [STAThread]
         public static void Main()
         {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
             Name = "Minotra";
             Pathes.Initialize();
             Fonts.Initialize();
@@ -28,6 +31,15 @@ namespace Minotra
             if (!File.Exists(Config.DatabasePath))
                 DatabaseContext.Create(Config.DatabasePath);
             LoadPizzeria();
+            if (Pizzeria.Id == 0)
+            {
+                if (new Forms.Dialogs.Setup().ShowDialog() != DialogResult.OK)
+                    return;
+                LoadPizzeria();
+            }
+            if (new Forms.Dialogs.Login().ShowDialog() != DialogResult.OK)
+                return;
+            Application.Run(new Forms.MainWindow());
         }
 
         /// <summary>

@@ -17,21 +17,29 @@ namespace Minotra.Core.Utility
             Collection.AddFontFile($"{Pathes.ApplicationFontsDirectory}{System.IO.Path.DirectorySeparatorChar}indie.ttf");
             Collection.AddFontFile($"{Pathes.ApplicationFontsDirectory}{System.IO.Path.DirectorySeparatorChar}sans.ttf");
         }
+        /// <summary>
+        /// libgdiplus (Mono) cannot measure or draw a font of a private collection, so there the
+        /// family is taken by name from the installed fonts.
+        /// </summary>
+        private static Font Create(FontFamily family, float size)
+        {
+            return System.Type.GetType("Mono.Runtime") != null ? new Font(family.Name, size) : new Font(family, size);
+        }
         public static Font Faster(float size)
         {
             // Families is ordered by family name rather than by load order, so index 0 is only
             // this font if its name sorts first.
-            Font font = new Font(Collection.Families[0], size);
+            Font font = Create(Collection.Families[0], size);
             return font;
         }
         public static Font Indie(float size)
         {
-            Font font = new Font(Collection.Families[1], size);
+            Font font = Create(Collection.Families[1], size);
             return font;
         }
         public static Font Sans(float size)
         {
-            Font font = new Font(Collection.Families[2], size);
+            Font font = Create(Collection.Families[2], size);
             return font;
         }
     }

@@ -46,11 +46,11 @@ namespace Minotra.Forms.Dialogs
             top.Controls.Add(lblTitle);
             top.Controls.Add(btnClose);
 
-            var bottom = new Panel { Dock = DockStyle.Bottom, Height = 54, BackColor = Color.White };
+            var bottom = new Panel { Dock = DockStyle.Bottom, Height = 54, Width = width - 6, BackColor = Color.White };
             btnOK.Font = Fonts.Sans(10F);
             btnCancel.Font = Fonts.Sans(10F);
-            btnOK.Location = new Point(width - 236, 10);
-            btnCancel.Location = new Point(width - 120, 10);
+            btnOK.Location = new Point(width - 242, 10);
+            btnCancel.Location = new Point(width - 126, 10);
             btnOK.Click += async (s, e) =>
             {
                 lblStatus.Visible = false;
