@@ -59,5 +59,7 @@ namespace Minotra.Tests
         protected static T Field<T>(Control form, string label) where T : Control => (T)form.Controls.Find(label, true)[0];
 
         protected static T Run<T>(System.Threading.Tasks.Task<T> task) => task.GetAwaiter().GetResult();
+
+        protected static void Run(System.Threading.Tasks.Task task) => task.GetAwaiter().GetResult();
     }
 }
