@@ -1,0 +1,41 @@
+using Minotra.Core.Callmonitor;
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace Minotra.Tests
+{
+    public class CallmonitorTests : Fixture
+    {
+        [Fact]
+        public void FritzboxRaisesIncomingCallForRingLinesOnly()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            Program.Pizzeria.FritzboxIp = "127.0.0.1";
+            Program.Pizzeria.FritzboxPort = port;
+            var numbers = new BlockingCollection<string>();
+            var service = new Service(new FritzboxParameters { Ip = "127.0.0.1", Port = port });
+            service.OnIncomingCall += (s, e) => numbers.Add(e.Number);
+            service.Start();
+            using (var router = listener.AcceptTcpClient())
+            {
+                foreach (string line in new[] { "15.12.26 10:00:00;CALL;0;1;0301111;0309999;SIP0;", "15.12.26 10:00:01;RING;1;0301234;0309999;SIP0;", "15.12.26 10:00:02;RING;2;0305555;0309999;" })
+                {
+                    byte[] bytes = Encoding.ASCII.GetBytes(line + "\r\n");
+                    router.GetStream().Write(bytes, 0, bytes.Length);
+                    Thread.Sleep(300);
+                }
+                Assert.True(numbers.TryTake(out string number, 3000));
+                Assert.Equal("0301234", number);
+                Assert.False(numbers.TryTake(out number, 500));
+                service.Stop();
+            }
+            listener.Stop();
+        }
+    }
+}
