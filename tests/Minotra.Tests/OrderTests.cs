@@ -44,8 +44,6 @@ namespace Minotra.Tests
             }
         }
 
-        private static void Wait(System.Threading.Tasks.Task task) => task.GetAwaiter().GetResult();
-
         private static void Raise(Control control, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
 
@@ -103,7 +101,7 @@ namespace Minotra.Tests
                 Type(All<TextBox>(add, "info")[1], "ring twice");
                 // The customer's discount is shown on the sum of 27.00.
                 Assert.Contains("2.70", Named<Label>(add, "lblDiscountValue").Text);
-                Wait(add.OnOK());
+                Run(add.OnOK());
                 Assert.Equal(DialogResult.OK, add.DialogResult);
             }
 
@@ -130,7 +128,7 @@ namespace Minotra.Tests
                 Enter(add, 0, "M1", 2);
                 Named<Forms.Controls.Orders>(add, "Orders").AddRow();
                 Enter(add, 1, "M1", 3);
-                Wait(add.OnOK());
+                Run(add.OnOK());
             }
             Models.Order order = Run(new OrderController(Db).Orders()).Single();
             Assert.Equal(50, order.TotalPrice, 2);
@@ -146,12 +144,12 @@ namespace Minotra.Tests
             using (var add = OpenAdd(null))
             {
                 Enter(add, 0, "M1", 1);
-                Wait(add.OnOK());
+                Run(add.OnOK());
                 Assert.Equal(Strings.MSG_SELECT_CUSTOMER, Status(add));
 
                 Field<ComboBox>(add, Strings.LBL_CUSOMER).SelectedIndex = 0;
                 Type(All<TextBox>(add, "orderNumber")[0], "M");
-                Wait(add.OnOK());
+                Run(add.OnOK());
                 Assert.Equal(Strings.ERROR_ORDER_ITEMS_EMPTY, Status(add));
                 Assert.NotEqual(DialogResult.OK, add.DialogResult);
             }
