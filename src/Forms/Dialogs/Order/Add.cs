@@ -26,7 +26,7 @@ namespace Minotra.Forms.Dialogs.Order
         /// <summary>
         /// The given customer is preselected; without one no customer is selected.
         /// </summary>
-        public Add(Models.Customer customer) : base(Strings.LBL_NEW_ORDER, 1060, 780)
+        public Add(Models.Customer customer) : base(Strings.LBL_NEW_ORDER, 1240, 780)
         {
             List<Models.Customer> customers = Task.Run(() => new CustomerController(Program.Config.DatabasePath).Customers()).Result;
             List<OrderType> orderTypes = Task.Run(() => new OrderTypeController(Program.Config.DatabasePath).OrderTypes()).Result;
