@@ -765,12 +765,12 @@ namespace Minotra.Forms.Pages
             // clmZIP
             // 
             this.clmZIP.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmZIP.DataPropertyName = "ZIP";
+            this.clmZIP.DataPropertyName = "Zip";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
             this.clmZIP.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmZIP.FillWeight = 50F;
             this.clmZIP.HeaderText = "LBL_ZIP";
-            this.clmZIP.Name = "clmZIP";
+            this.clmZIP.Name = "clmZip";
             this.clmZIP.ReadOnly = true;
             // 
             // clmStreet

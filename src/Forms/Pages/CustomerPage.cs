@@ -99,7 +99,7 @@ namespace Minotra.Forms.Pages
             this.menuClmModifiedBy.Text = Strings.LBL_MODIFIED_BY;
             this.menuClmCreated.Text = Strings.LBL_CREATED;
             this.menuClmModified.Text = Strings.LBL_MODIFIED;
-            this.toolTip.SetToolTip(this.lblCustomerCount, Strings.LBL_EMPLOYEES);
+            this.toolTip.SetToolTip(this.lblCustomerCount, Strings.LBL_CUSOMERS);
             this.menuClmDiscountFormated.Text = Strings.LBL_DISCOUNT;
         }
 

@@ -24,6 +24,18 @@ namespace Minotra.Core.Database.Controllers
             return await Database.Customers.FirstOrDefaultAsync(m => m.Id == customer_id);
         }
 
+        public async Task<Customer> Create(Customer customer)
+        {
+            if (customer != null && !string.IsNullOrEmpty(customer.Name))
+            {
+                customer.Created = DateTime.UtcNow;
+                customer.CreatedBy = Program.User.Id;
+                Database.Customers.Add(customer);
+                await Database.SaveChangesAsync();
+            }
+            return customer;
+        }
+
         /// <summary>
         /// Copies the editable fields onto the stored row; an unknown id writes nothing.
         /// </summary>
@@ -65,6 +77,45 @@ namespace Minotra.Core.Database.Controllers
             {
                 Database.CustomerVouchers.RemoveRange(await Database.CustomerVouchers.Where(m => m.CustomerId == customer_id).ToListAsync());
                 Database.Customers.Remove(customer);
+                await Database.SaveChangesAsync();
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The customer's voucher links with their vouchers, newest first.
+        /// </summary>
+        public async Task<List<CustomerVoucher>> Vouchers(int customer_id)
+        {
+            return await Database.CustomerVouchers.Include(m => m.Voucher).Where(m => m.CustomerId == customer_id).OrderByDescending(m => m.Created).ToListAsync();
+        }
+
+        /// <summary>
+        /// Links the voucher to the customer.
+        /// </summary>
+        public async Task<CustomerVoucher> AddVoucher(int customer_id, int voucher_id)
+        {
+            var customerVoucher = new CustomerVoucher { CustomerId = customer_id, VoucherId = voucher_id };
+            if (customer_id > 0 && voucher_id > 0)
+            {
+                customerVoucher.Created = DateTime.UtcNow;
+                customerVoucher.CreatedBy = Program.User.Id;
+                Database.CustomerVouchers.Add(customerVoucher);
+                await Database.SaveChangesAsync();
+            }
+            return customerVoucher;
+        }
+
+        /// <summary>
+        /// Removes the link only, the voucher stays; true only when a row was removed.
+        /// </summary>
+        public async Task<bool> RemoveVoucher(int customer_voucher_id)
+        {
+            var customerVoucher = await Database.CustomerVouchers.FirstOrDefaultAsync(m => m.Id == customer_voucher_id);
+            if (customerVoucher != null)
+            {
+                Database.CustomerVouchers.Remove(customerVoucher);
                 await Database.SaveChangesAsync();
                 return true;
             }
