@@ -19,8 +19,6 @@ namespace Minotra.Tests
             return Run(new CustomerController(Db).Create(new Customer { Name = name, Number = number, Zip = zip, City = city }));
         }
 
-        private static void Wait(System.Threading.Tasks.Task task) => task.GetAwaiter().GetResult();
-
         private static T Find<T>(Control parent) where T : Control
         {
             foreach (Control control in parent.Controls)
@@ -41,7 +39,7 @@ namespace Minotra.Tests
             Assert.Equal("5", Field<TextBox>(add, Strings.LBL_NUMBER).Text);
 
             Field<TextBox>(add, Strings.LBL_NAME).Text = "  ";
-            Wait(add.OnOK());
+            Run(add.OnOK());
             Assert.Equal(DialogResult.None, add.DialogResult);
             Assert.Empty(Run(new CustomerController(Db).Customers()));
 
@@ -49,7 +47,7 @@ namespace Minotra.Tests
             Field<ComboBox>(add, Strings.LBL_CUSOMER).SelectedIndex = 1;
             Field<TextBox>(add, Strings.LBL_ZIP).Text = "10115";
             Field<TextBox>(add, Strings.LBL_DISCOUNT).Text = "5";
-            Wait(add.OnOK());
+            Run(add.OnOK());
             Assert.Equal(DialogResult.OK, add.DialogResult);
             Assert.True(add.Customer.Id > 0);
             var stored = Assert.Single(Run(new CustomerController(Db).Customers()));
@@ -64,13 +62,13 @@ namespace Minotra.Tests
             Assert.Equal("Anna", Field<TextBox>(edit, Strings.LBL_NAME).Text);
 
             Field<TextBox>(edit, Strings.LBL_NAME).Text = "";
-            Wait(edit.OnOK());
+            Run(edit.OnOK());
             Assert.Equal(DialogResult.None, edit.DialogResult);
             Assert.Equal("Anna", Run(new CustomerController(Db).GetCustomer(customer.Id)).Name);
 
             Field<TextBox>(edit, Strings.LBL_NAME).Text = "Anna Rossi";
             Field<TextBox>(edit, Strings.LBL_CITY).Text = "Roma";
-            Wait(edit.OnOK());
+            Run(edit.OnOK());
             Assert.Equal(DialogResult.OK, edit.DialogResult);
             var saved = Run(new CustomerController(Db).GetCustomer(customer.Id));
             Assert.Equal(("Anna Rossi", "Roma", Program.User.Id), (saved.Name, saved.City, saved.ModifiedBy));
@@ -82,15 +80,15 @@ namespace Minotra.Tests
             var customer = Store("Anna", 1);
             var free = Run(new VoucherController(Db).Create(new Voucher { Code = "FREE", Value = 3 }));
             var list = new Forms.Dialogs.Customer.Vouchers.List(customer.Id);
-            Wait(list.LoadVouchers());
+            Run(list.LoadVouchers());
 
             Field<TextBox>(list, Strings.LBL_AMOUNT).Text = "ten";
-            Wait(list.CreateVoucher());
+            Run(list.CreateVoucher());
             Assert.Empty(Run(new CustomerController(Db).Vouchers(customer.Id)));
 
             Field<TextBox>(list, Strings.LBL_AMOUNT).Text = "10";
             Field<DateTimePicker>(list, Strings.LBL_END).Checked = true;
-            Wait(list.CreateVoucher());
+            Run(list.CreateVoucher());
             var created = Assert.Single(Run(new CustomerController(Db).Vouchers(customer.Id))).Voucher;
             Assert.Matches("^[0-9]{8}$", created.Code);
             Assert.Equal(10, created.Value);
@@ -98,14 +96,14 @@ namespace Minotra.Tests
             Assert.NotNull(created.End);
 
             Field<ComboBox>(list, Strings.LBL_VOUCHER).SelectedItem = ((List<Voucher>)Field<ComboBox>(list, Strings.LBL_VOUCHER).DataSource).Single(m => m.Id == free.Id);
-            Wait(list.AddVoucher());
+            Run(list.AddVoucher());
             Assert.Equal(2, Run(new CustomerController(Db).Vouchers(customer.Id)).Count);
             Assert.Empty(Run(new VoucherController(Db).FreeVouchers()));
 
             var grid = Find<DataGridView>(list);
             int row = ((List<CustomerVoucher>)grid.DataSource).FindIndex(m => m.VoucherId == created.Id);
             grid.CurrentCell = grid.Rows[row].Cells[0];
-            Wait(list.RemoveVoucher());
+            Run(list.RemoveVoucher());
             Assert.Equal(free.Id, Assert.Single(Run(new CustomerController(Db).Vouchers(customer.Id))).VoucherId);
             Assert.False(Run(new VoucherController(Db).Exists(created.Code)));
         }

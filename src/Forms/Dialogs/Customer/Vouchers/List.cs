@@ -101,7 +101,7 @@ namespace Minotra.Forms.Dialogs.Customer.Vouchers
             double? value = NumberOrNull(txtValue);
             if (!value.HasValue)
             {
-                ShowError(Strings.ERROR_VOUCHER_VALUE_EMPTY, txtValue);
+                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_AMOUNT), txtValue);
                 return;
             }
 
