@@ -166,13 +166,13 @@ namespace Minotra.Forms.Pages
                             // Selecting a cell needs a visible column. The Id column is hidden by
                             // default, so the first visible column is looked up instead of using
                             // index 0.
-                            this.dataGrid.Rows[customerIndex].Cells[this.dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                            this.dataGrid.Rows[customerIndex].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index].Selected = true;
                             this.dataGrid.FirstDisplayedScrollingRowIndex = customerIndex;
                         }
                         else
                         {
                             this.dataGrid.Rows[0].Selected = true;
-                            this.dataGrid.Rows[0].Cells[this.dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                            this.dataGrid.Rows[0].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index].Selected = true;
                             this.dataGrid.FirstDisplayedScrollingRowIndex = 0;
                         }
                     }
