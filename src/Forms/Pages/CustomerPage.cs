@@ -165,14 +165,15 @@ namespace Minotra.Forms.Pages
                             this.dataGrid.Rows[customerIndex].Selected = true;
                             // Selecting a cell needs a visible column. The Id column is hidden by
                             // default, so the first visible column is looked up instead of using
-                            // index 0.
-                            this.dataGrid.Rows[customerIndex].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index].Selected = true;
+                            // index 0. The columns are searched directly: GetFirstColumn(Visible)
+                            // finds none under Mono.
+                            this.dataGrid.Rows[customerIndex].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index].Selected = true;
                             this.dataGrid.FirstDisplayedScrollingRowIndex = customerIndex;
                         }
                         else
                         {
                             this.dataGrid.Rows[0].Selected = true;
-                            this.dataGrid.Rows[0].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index].Selected = true;
+                            this.dataGrid.Rows[0].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index].Selected = true;
                             this.dataGrid.FirstDisplayedScrollingRowIndex = 0;
                         }
                     }
