@@ -1,0 +1,87 @@
+using Minotra.Core.Database.Controllers;
+using Minotra.Languages;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace Minotra.Forms.Dialogs.Employee.WorkingHours
+{
+    /// <summary>
+    /// The working hours of one employee, with new, edit and delete. Each load and delete uses a
+    /// fresh controller, so the list shows what the edit dialog stored.
+    /// </summary>
+    public class List : Dialog
+    {
+        private readonly int mEmployeeId;
+        private readonly DataGridView dataGrid = new DataGridView
+        {
+            Name = "dataGrid",
+            AutoGenerateColumns = false,
+            ReadOnly = true,
+            AllowUserToAddRows = false,
+            AllowUserToDeleteRows = false,
+            MultiSelect = false,
+            RowHeadersVisible = false,
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
+            BackgroundColor = Color.White
+        };
+
+        public List(int employeeId) : base(Strings.BTN_WORKING_HOURS, 620, 480)
+        {
+            mEmployeeId = employeeId;
+            dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "WeekDayFormated", HeaderText = Strings.LBL_WEEKDAY });
+            dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Start", HeaderText = Strings.LBL_START });
+            dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "End", HeaderText = Strings.LBL_END });
+            dataGrid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = "WorkOnHoliday", HeaderText = Strings.LBL_WORK_ON_HOLIDAY });
+            dataGrid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) EditWorkingHour(Selected()); };
+            var buttons = new FlowLayoutPanel();
+            buttons.Controls.Add(NewButton(Strings.BTN_NEW, (s, e) => EditWorkingHour(new Models.WorkingHour { EmployeeId = mEmployeeId, WeekDay = DayOfWeek.Monday })));
+            buttons.Controls.Add(NewButton(Strings.BTN_EDIT, (s, e) => EditWorkingHour(Selected())));
+            buttons.Controls.Add(NewButton(Strings.BTN_DELETE, async (s, e) => await DeleteSelected()));
+            AddWide(buttons, 42);
+            AddWide(dataGrid, 300);
+            btnCancel.Visible = false;
+            Load += async (s, e) => await LoadWorkingHours();
+        }
+
+        private static Button NewButton(string text, EventHandler click)
+        {
+            var button = new Button { Text = text, Size = new Size(110, 34), FlatStyle = FlatStyle.Flat, Font = Core.Utility.Fonts.Sans(10F) };
+            button.Click += click;
+            return button;
+        }
+
+        internal async Task LoadWorkingHours()
+        {
+            dataGrid.DataSource = await new WorkingHourController(Program.Config.DatabasePath).WorkingHours(mEmployeeId);
+        }
+
+        /// <summary>
+        /// The selected working hour, or null when none is selected.
+        /// </summary>
+        private Models.WorkingHour Selected()
+        {
+            return dataGrid.SelectedRows.Count > 0 ? (Models.WorkingHour)dataGrid.SelectedRows[0].DataBoundItem : null;
+        }
+
+        private async void EditWorkingHour(Models.WorkingHour workingHour)
+        {
+            if (workingHour != null && new Edit(workingHour).ShowDialog() == DialogResult.OK)
+            {
+                await LoadWorkingHours();
+            }
+        }
+
+        internal async Task DeleteSelected()
+        {
+            Models.WorkingHour workingHour = Selected();
+            if (workingHour != null && await new WorkingHourController(Program.Config.DatabasePath).Delete(workingHour.Id))
+            {
+                await LoadWorkingHours();
+            }
+        }
+    }
+}
