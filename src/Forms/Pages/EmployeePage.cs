@@ -165,14 +165,15 @@ namespace Minotra.Forms.Pages
                     {
                         this.dataGrid.Rows[index].Selected = true;
                         // clmId starts hidden, so the cell to select is taken from the first
-                        // visible column rather than column 0.
-                        this.dataGrid.Rows[index].Cells[this.dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                        // visible column rather than column 0. The columns are searched directly:
+                        // GetFirstColumn(Visible) finds none under Mono.
+                        this.dataGrid.Rows[index].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index].Selected = true;
                         this.dataGrid.FirstDisplayedScrollingRowIndex = index;
                     }
                     else
                     {
                         this.dataGrid.Rows[0].Selected = true;
-                        this.dataGrid.Rows[0].Cells[this.dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                        this.dataGrid.Rows[0].Cells[this.dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index].Selected = true;
                         this.dataGrid.FirstDisplayedScrollingRowIndex = 0;
                     }
                 }
