@@ -13,11 +13,6 @@ namespace Minotra.Tests
 {
     public class EmployeeTests : Fixture
     {
-        /// <summary>
-        /// Waits for a task without a result, such as a dialog's OnOK.
-        /// </summary>
-        private static void Wait(System.Threading.Tasks.Task task) => task.GetAwaiter().GetResult();
-
         private Models.Employee Store(string firstname, string lastname, double? salary = null)
         {
             return Run(new EmployeeController(Db).Create(new Models.Employee { Firstname = firstname, Lastname = lastname, Salary = salary, EntryDate = DateTime.Today }));
@@ -38,7 +33,7 @@ namespace Minotra.Tests
             Field<TextBox>(dlg, Strings.LBL_SALARY).Text = "1850";
             Field<ComboBox>(dlg, Strings.LBL_GENDER).SelectedIndex = 0;
             Field<ComboBox>(dlg, Strings.LBL_POSITION).SelectedIndex = 0;
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
 
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             Assert.True(dlg.Employee.Id > 0);
@@ -54,12 +49,12 @@ namespace Minotra.Tests
         {
             var dlg = new Add();
             Field<TextBox>(dlg, Strings.LBL_LASTNAME).Text = "Bianchi";
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
 
             Field<TextBox>(dlg, Strings.LBL_FIRSTNAME).Text = "Maria";
             Field<TextBox>(dlg, Strings.LBL_LASTNAME).Text = " ";
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
             Assert.Null(dlg.Employee);
             Assert.Empty(Employees());
@@ -73,7 +68,7 @@ namespace Minotra.Tests
             Assert.Equal("Maria", Field<TextBox>(dlg, Strings.LBL_FIRSTNAME).Text);
             Field<TextBox>(dlg, Strings.LBL_LASTNAME).Text = "Rossi";
             Field<TextBox>(dlg, Strings.LBL_SALARY).Text = "";
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
 
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             var stored = Employees().Single();
@@ -106,7 +101,7 @@ namespace Minotra.Tests
             Field<TextBox>(dlg, Strings.LBL_START).Text = start;
             Field<TextBox>(dlg, Strings.LBL_END).Text = end;
             Field<CheckBox>(dlg, Strings.LBL_WORK_ON_HOLIDAY).Checked = holiday;
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             return dlg.DialogResult == DialogResult.OK;
         }
 
@@ -126,10 +121,10 @@ namespace Minotra.Tests
             Assert.False(stored.WorkOnHoliday);
 
             var list = new Forms.Dialogs.Employee.WorkingHours.List(employee.Id);
-            Wait(list.LoadWorkingHours());
+            Run(list.LoadWorkingHours());
             var grid = (DataGridView)list.Controls.Find("dataGrid", true)[0];
             grid.Rows[0].Selected = true;
-            Wait(list.DeleteSelected());
+            Run(list.DeleteSelected());
             Assert.Empty(WorkingHours(employee.Id));
             Assert.Equal(0, grid.Rows.Count);
         }
