@@ -1,4 +1,6 @@
 using Minotra.Core.Callmonitor;
+using Minotra.Core.Database.Controllers;
+using Customer = Minotra.Models.Customer;
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
@@ -36,6 +38,16 @@ namespace Minotra.Tests
                 service.Stop();
             }
             listener.Stop();
+        }
+
+        [Fact]
+        public void CustomerIsFoundByLandlineOrMobile()
+        {
+            var customers = new CustomerController(Db);
+            Run(customers.Create(new Customer { Name = "Rossi", Number = 1, Landline = "0301234", Mobile = "0171555" }));
+            Assert.Equal("Rossi", Run(customers.CustomerByPhone("0301234")).Name);
+            Assert.Equal("Rossi", Run(customers.CustomerByPhone("0171555")).Name);
+            Assert.Null(Run(customers.CustomerByPhone("0309999")));
         }
     }
 }

@@ -73,6 +73,8 @@ namespace Minotra.Forms.Dialogs
             bottom.Controls.Add(btnOK);
             bottom.Controls.Add(btnCancel);
             CancelButton = btnCancel;
+            // Without Cancel, OK takes its place at the right.
+            btnCancel.VisibleChanged += (s, e) => btnOK.Left = btnCancel.Visible ? width - 242 : width - 126;
 
             Controls.Add(Body);
             Controls.Add(bottom);

@@ -121,5 +121,15 @@ namespace Minotra.Core.Database.Controllers
             }
             return false;
         }
+
+        /// <summary>
+        /// The customer whose landline or mobile is the number, or null.
+        /// </summary>
+        public async Task<Customer> CustomerByPhone(string number)
+        {
+            if (string.IsNullOrEmpty(number))
+                return null;
+            return await Database.Customers.FirstOrDefaultAsync(m => m.Landline == number || m.Mobile == number);
+        }
     }
 }
