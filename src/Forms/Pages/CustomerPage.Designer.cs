@@ -413,7 +413,7 @@ namespace Minotra.Forms.Pages
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.White;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGrid.RowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.dataGrid.RowTemplate.Height = 3;
+            this.dataGrid.RowTemplate.Height = 30;
             this.dataGrid.RowTemplate.ReadOnly = true;
             this.dataGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGrid.ShowCellErrors = false;
@@ -765,12 +765,12 @@ namespace Minotra.Forms.Pages
             // clmZIP
             // 
             this.clmZIP.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmZIP.DataPropertyName = "ZIP";
+            this.clmZIP.DataPropertyName = "Zip";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
             this.clmZIP.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmZIP.FillWeight = 50F;
             this.clmZIP.HeaderText = "LBL_ZIP";
-            this.clmZIP.Name = "clmZIP";
+            this.clmZIP.Name = "clmZip";
             this.clmZIP.ReadOnly = true;
             // 
             // clmStreet
