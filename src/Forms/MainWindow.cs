@@ -1,5 +1,8 @@
+using Minotra.Core.Callmonitor;
+using Minotra.Core.Database.Controllers;
 using Minotra.Core.Utility;
 using Minotra.Languages;
+using CallMonitoringDevices = Minotra.Models.CallMonitoringDevices;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -16,6 +19,8 @@ namespace Minotra.Forms
         private readonly FlowLayoutPanel mNavigation = new FlowLayoutPanel { Dock = DockStyle.Left, Width = 200, FlowDirection = FlowDirection.TopDown, BackColor = Color.FromArgb(255, 190, 190), Padding = new Padding(5) };
         private readonly Panel mContent = new Panel { Dock = DockStyle.Fill, BackColor = Color.White };
         protected readonly Label lblStatus = new Label { Dock = DockStyle.Bottom, Height = 24, TextAlign = ContentAlignment.MiddleLeft };
+        private readonly Pages.OrderPage mOrders = new Pages.OrderPage();
+        private readonly Service mCallmonitor;
 
         public MainWindow()
         {
@@ -41,8 +46,37 @@ namespace Minotra.Forms
             // The pages, each shown by its navigation button.
             AddPage(Strings.LBL_EMPLOYEES, () => new Pages.EmployeePage(), p => p.Initialize());
             AddPage(Strings.LBL_CUSOMERS, () => new Pages.CustomerPage(), p => p.Initialize());
-            AddPage(Strings.LBL_ORDERS, () => new Pages.OrderPage(), p => p.Initialize());
+            AddPage(Strings.LBL_ORDERS, () => mOrders, p => p.Initialize());
             AddButton(Strings.LBL_NEW_MENU, () => { using (var add = new Dialogs.Menu.Add()) add.ShowDialog(); });
+
+            if (Program.Pizzeria.CallMonitoringDevice == CallMonitoringDevices.Fritzbox)
+            {
+                // The call monitor reports from a worker thread; the window answers on its own.
+                mCallmonitor = new Service(new FritzboxParameters { Ip = Program.Pizzeria.FritzboxIp, Port = Program.Pizzeria.FritzboxPort });
+                mCallmonitor.OnIncomingCall += (s, e) => BeginInvoke(new Action(() => IncomingCall(e.Number)));
+                mCallmonitor.OnException += (s, e) => BeginInvoke(new Action(() => lblStatus.Text = e.Exception.Message));
+                Shown += (s, e) => mCallmonitor.Start();
+                FormClosed += (s, e) => mCallmonitor.Stop();
+            }
+        }
+
+        /// <summary>
+        /// Opens a new order for the customer with the caller's number; an unknown number is shown.
+        /// </summary>
+        private async void IncomingCall(string number)
+        {
+            var customer = await new CustomerController(Program.Config.DatabasePath).CustomerByPhone(number);
+            if (customer == null)
+            {
+                using (var message = new Dialogs.MessageBox(Strings.LBL_INCOMING_CALL, Strings.MSG_UNKNOWN_CALLER.Replace("{NUMBER}", number), Color.Black))
+                    message.ShowDialog();
+                return;
+            }
+            using (var add = new Dialogs.Order.Add(customer))
+            {
+                if (add.ShowDialog() == DialogResult.OK)
+                    mOrders.Initialize();
+            }
         }
 
         /// <summary>
