@@ -39,6 +39,8 @@ namespace Minotra.Forms
             Controls.Add(lblStatus);
             Controls.Add(top);
             // The pages, each shown by its navigation button.
+            AddPage(Strings.LBL_SERVICES, () => new Pages.ServicePage(), p => p.Initialize());
+            AddPage(Strings.LBL_USERS, () => new Pages.UserPage(), p => p.Initialize());
         }
 
         /// <summary>

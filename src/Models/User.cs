@@ -139,6 +139,17 @@ namespace Minotra.Models
             }
         }
 
+        /// <summary>
+        /// Creator and last editor (mapped in DatabaseContext), shown by name as BaseModel shows
+        /// them; null when unknown.
+        /// </summary>
+        public virtual User CreatedUser { get; set; }
+        public virtual User ModifiedUser { get; set; }
+        [NotMapped]
+        public string CreatedByFormated => CreatedUser?.FullName;
+        [NotMapped]
+        public string ModifiedByFormated => ModifiedUser?.FullName;
+
         #endregion
     }
 }

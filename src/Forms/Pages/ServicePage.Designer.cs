@@ -277,6 +277,7 @@ namespace Minotra.Forms.Pages
             this.menuDelete});
       this.contextMenu.Name = "menuDataGrid";
       this.contextMenu.Size = new System.Drawing.Size(159, 114);
+      this.contextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.menuDG_Opening);
       // 
       // menuSort
       // 
@@ -326,7 +327,7 @@ namespace Minotra.Forms.Pages
       this.menuClmOrderNumberFormated.CheckState = System.Windows.Forms.CheckState.Checked;
       this.menuClmOrderNumberFormated.Name = "menuClmOrderNumberFormated";
       this.menuClmOrderNumberFormated.Size = new System.Drawing.Size(188, 22);
-      this.menuClmOrderNumberFormated.Tag = "OrderNumberFormated";
+      this.menuClmOrderNumberFormated.Tag = "OrderNumber";
       this.menuClmOrderNumberFormated.Text = "LBL_ORDER_NUMBER";
       this.menuClmOrderNumberFormated.Click += new System.EventHandler(this.menuColumnsItem_Click);
       // 
@@ -534,9 +535,9 @@ namespace Minotra.Forms.Pages
       // clmOrderNumberFormated
       // 
       this.clmOrderNumberFormated.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-      this.clmOrderNumberFormated.DataPropertyName = "OrderNumberFormated";
+      this.clmOrderNumberFormated.DataPropertyName = "OrderNumber";
       this.clmOrderNumberFormated.HeaderText = "LBL_ORDER_NUMBER";
-      this.clmOrderNumberFormated.Name = "clmOrderNumberFormated";
+      this.clmOrderNumberFormated.Name = "clmOrderNumber";
       this.clmOrderNumberFormated.ReadOnly = true;
       // 
       // clmPriceFormated

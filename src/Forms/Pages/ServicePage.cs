@@ -150,7 +150,7 @@ namespace Minotra.Forms.Pages
       // Clearing the source first forces the grid to rebind, even when mServices is the same list
       // reference as before.
       dataGrid.DataSource = null;
-      dataGrid.Text = "";
+      lblCountServices.Text = "";
 
       if (mServices != null && mServices.Count > 0)
       {

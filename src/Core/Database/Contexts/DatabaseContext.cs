@@ -36,6 +36,16 @@ namespace Minotra.Core.Database.Contexts
             }
         }
 
+        /// <summary>
+        /// A user's creator and last editor are both users; without this EF takes the two links
+        /// for the two ends of one.
+        /// </summary>
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<User>().HasOptional(m => m.CreatedUser).WithMany().HasForeignKey(m => m.CreatedBy);
+            modelBuilder.Entity<User>().HasOptional(m => m.ModifiedUser).WithMany().HasForeignKey(m => m.ModifiedBy);
+        }
+
         public DbSet<User> Users { get; set; }
         public DbSet<Pizzeria> Pizzerias { get; set; }
         public DbSet<Currency> Currencies { get; set; }
