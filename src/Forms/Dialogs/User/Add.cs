@@ -26,7 +26,7 @@ namespace Minotra.Forms.Dialogs.User
         public Add() : base(Strings.LBL_NEW_USER, 500, 350)
         {
             txtUsername = AddText(Strings.LBL_USERNAME, null, 50);
-            txtPassword = AddText(Strings.LBL_PASSWORD);
+            txtPassword = AddText(Strings.LBL_PASSWORD, null, 256);
             txtPassword.UseSystemPasswordChar = true;
             txtFirstname = AddText(Strings.LBL_FIRSTNAME, null, 50);
             txtLastname = AddText(Strings.LBL_LASTNAME, null, 50);

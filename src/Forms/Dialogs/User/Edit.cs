@@ -28,7 +28,7 @@ namespace Minotra.Forms.Dialogs.User
         {
             mUser = user;
             AddText(Strings.LBL_USERNAME, user.Username).ReadOnly = true;
-            txtPassword = AddText(Strings.LBL_PASSWORD);
+            txtPassword = AddText(Strings.LBL_PASSWORD, null, 256);
             txtPassword.UseSystemPasswordChar = true;
             txtFirstname = AddText(Strings.LBL_FIRSTNAME, user.Firstname, 50);
             txtLastname = AddText(Strings.LBL_LASTNAME, user.Lastname, 50);
