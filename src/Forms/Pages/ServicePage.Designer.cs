@@ -499,7 +499,7 @@ namespace Minotra.Forms.Pages
       rowCellStyle.SelectionForeColor = System.Drawing.Color.White;
       rowCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
       this.dataGrid.RowsDefaultCellStyle = rowCellStyle;
-      this.dataGrid.RowTemplate.Height = 3;
+      this.dataGrid.RowTemplate.Height = 30;
       this.dataGrid.RowTemplate.ReadOnly = true;
       this.dataGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGrid.ShowCellErrors = false;

@@ -39,6 +39,9 @@ namespace Minotra.Forms.Pages
       // Only the designer columns are shown, and each is bound through its DataPropertyName.
       dataGrid.AutoGenerateColumns = false;
       dataGrid.CellFormatting += DataGrid_CellFormatting;
+      // The sort direction is kept in the header glyph, which Mono resets on every header click
+      // of an automatically sorted column.
+      foreach (DataGridViewColumn column in dataGrid.Columns) column.SortMode = DataGridViewColumnSortMode.Programmatic;
 
       this.InitializeControls();
     }
@@ -168,8 +171,7 @@ namespace Minotra.Forms.Pages
           dataGrid.Rows[selectedRow].Selected = true;
           // The first visible column is used because the Id column is hidden by default.
           dataGrid.Rows[selectedRow].Cells[
-            dataGrid.Columns.GetFirstColumn(
-                              DataGridViewElementStates.Visible).Index
+            dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index
           ].Selected = true;
 
           // Scrolls the grid so the restored row is in view.
@@ -179,8 +181,7 @@ namespace Minotra.Forms.Pages
         {
           dataGrid.Rows[0].Selected = true;
           dataGrid.Rows[0].Cells[
-            dataGrid.Columns.GetFirstColumn(
-                              DataGridViewElementStates.Visible).Index
+            dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index
           ].Selected = true;
 
           dataGrid.FirstDisplayedScrollingRowIndex = 0;

@@ -165,13 +165,13 @@ namespace Minotra.Forms.Pages
                         dataGrid.Rows[index].Selected = true;
                         // Uses the first visible column, since any column, Id included, can be
                         // hidden.
-                        dataGrid.Rows[index].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                        dataGrid.Rows[index].Cells[dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index].Selected = true;
                         dataGrid.FirstDisplayedScrollingRowIndex = index;
                     }
                     else
                     {
                         dataGrid.Rows[0].Selected = true;
-                        dataGrid.Rows[0].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                        dataGrid.Rows[0].Cells[dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index].Selected = true;
                         dataGrid.FirstDisplayedScrollingRowIndex = 0;
                     }
                 }
