@@ -9,18 +9,13 @@ namespace Minotra.Tests
 {
     public class ServiceUserTests : Fixture
     {
-        /// <summary>
-        /// Clicks OK; Fixture.Run takes only a Task with a result.
-        /// </summary>
-        private static void Ok(Forms.Dialogs.Dialog dlg) => dlg.OnOK().GetAwaiter().GetResult();
-
         private static Forms.Dialogs.Service.Add AddService(string name, string orderNumber)
         {
             var dlg = new Forms.Dialogs.Service.Add();
             Field<TextBox>(dlg, Strings.LBL_NAME).Text = name;
             Field<TextBox>(dlg, Strings.LBL_ORDER_NUMBER).Text = orderNumber;
             Field<TextBox>(dlg, Strings.LBL_PRICE).Text = "2.5";
-            Ok(dlg);
+            Run(dlg.OnOK());
             return dlg;
         }
 
@@ -32,7 +27,7 @@ namespace Minotra.Tests
             Field<TextBox>(dlg, Strings.LBL_FIRSTNAME).Text = "Mario";
             Field<TextBox>(dlg, Strings.LBL_LASTNAME).Text = "Bianchi";
             Field<TextBox>(dlg, Strings.LBL_EMAIL).Text = email;
-            Ok(dlg);
+            Run(dlg.OnOK());
             return dlg;
         }
 
@@ -60,16 +55,16 @@ namespace Minotra.Tests
 
             var dlg = new Forms.Dialogs.Service.Edit(service);
             Field<TextBox>(dlg, Strings.LBL_NAME).Text = "Gift Wrap";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Field<TextBox>(dlg, Strings.LBL_NAME).Text = "Delivery";
             Field<TextBox>(dlg, Strings.LBL_ORDER_NUMBER).Text = "S2";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.None, dlg.DialogResult);
 
             Field<TextBox>(dlg, Strings.LBL_ORDER_NUMBER).Text = "S1";
             Field<TextBox>(dlg, Strings.LBL_PRICE).Text = "4";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             var stored = Run(new ServiceController(Db).Services()).Single(s => s.Id == service.Id);
             Assert.Equal(("Delivery", "S1", 4.0, Program.User.Id), (stored.Name, stored.OrderNumber, stored.Price, stored.ModifiedBy.Value));
@@ -100,23 +95,23 @@ namespace Minotra.Tests
 
             var dlg = new Forms.Dialogs.User.Edit(mario);
             Field<TextBox>(dlg, Strings.LBL_EMAIL).Text = "luigi@b.c";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Field<TextBox>(dlg, Strings.LBL_EMAIL).Text = "mario@b.c";
             Field<TextBox>(dlg, Strings.LBL_PASSWORD).Text = "short";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.None, dlg.DialogResult);
 
             Field<TextBox>(dlg, Strings.LBL_PASSWORD).Text = "";
             Field<TextBox>(dlg, Strings.LBL_PHONE).Text = "0301234";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             var edited = Run(new UserController(Db).Login("mario", "pizza1"));
             Assert.Equal(("0301234", "admin"), (edited.Phone, edited.ModifiedByFormated));
 
             dlg = new Forms.Dialogs.User.Edit(edited);
             Field<TextBox>(dlg, Strings.LBL_PASSWORD).Text = "napoli1";
-            Ok(dlg);
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             Assert.Null(Run(new UserController(Db).Login("mario", "pizza1")));
             Assert.NotNull(Run(new UserController(Db).Login("mario", "napoli1")));

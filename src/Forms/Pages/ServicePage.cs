@@ -169,9 +169,10 @@ namespace Minotra.Forms.Pages
         if (selectedRow >= 0 && selectedRow < mServices.Count)
         {
           dataGrid.Rows[selectedRow].Selected = true;
-          // The first visible column is used because the Id column is hidden by default.
+          // The first visible column is used because the Id column is hidden by default. The
+          // columns are searched directly: GetFirstColumn(Visible) finds none under Mono.
           dataGrid.Rows[selectedRow].Cells[
-            dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index
+            dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index
           ].Selected = true;
 
           // Scrolls the grid so the restored row is in view.
@@ -181,7 +182,7 @@ namespace Minotra.Forms.Pages
         {
           dataGrid.Rows[0].Selected = true;
           dataGrid.Rows[0].Cells[
-            dataGrid.Columns.Cast<DataGridViewColumn>().First(m => m.Visible).Index
+            dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index
           ].Selected = true;
 
           dataGrid.FirstDisplayedScrollingRowIndex = 0;
