@@ -41,8 +41,10 @@ namespace Minotra.Forms
             // The pages, each shown by its navigation button.
             AddPage(Strings.LBL_EMPLOYEES, () => new Pages.EmployeePage(), p => p.Initialize());
             AddPage(Strings.LBL_CUSOMERS, () => new Pages.CustomerPage(), p => p.Initialize());
+            AddPage(Strings.LBL_ORDERS, () => new Pages.OrderPage(), p => p.Initialize());
             AddPage(Strings.LBL_SERVICES, () => new Pages.ServicePage(), p => p.Initialize());
             AddPage(Strings.LBL_USERS, () => new Pages.UserPage(), p => p.Initialize());
+            AddButton(Strings.LBL_NEW_MENU, () => { using (var add = new Dialogs.Menu.Add()) add.ShowDialog(); });
         }
 
         /// <summary>
