@@ -39,6 +39,9 @@ namespace Minotra.Forms.Pages
       // Only the designer columns are shown, and each is bound through its DataPropertyName.
       dataGrid.AutoGenerateColumns = false;
       dataGrid.CellFormatting += DataGrid_CellFormatting;
+      // The sort direction is kept in the header glyph, which Mono resets on every header click
+      // of an automatically sorted column.
+      foreach (DataGridViewColumn column in dataGrid.Columns) column.SortMode = DataGridViewColumnSortMode.Programmatic;
 
       this.InitializeControls();
     }
@@ -150,7 +153,7 @@ namespace Minotra.Forms.Pages
       // Clearing the source first forces the grid to rebind, even when mServices is the same list
       // reference as before.
       dataGrid.DataSource = null;
-      dataGrid.Text = "";
+      lblCountServices.Text = "";
 
       if (mServices != null && mServices.Count > 0)
       {
@@ -166,10 +169,10 @@ namespace Minotra.Forms.Pages
         if (selectedRow >= 0 && selectedRow < mServices.Count)
         {
           dataGrid.Rows[selectedRow].Selected = true;
-          // The first visible column is used because the Id column is hidden by default.
+          // The first visible column is used because the Id column is hidden by default. The
+          // columns are searched directly: GetFirstColumn(Visible) finds none under Mono.
           dataGrid.Rows[selectedRow].Cells[
-            dataGrid.Columns.GetFirstColumn(
-                              DataGridViewElementStates.Visible).Index
+            dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index
           ].Selected = true;
 
           // Scrolls the grid so the restored row is in view.
@@ -179,8 +182,7 @@ namespace Minotra.Forms.Pages
         {
           dataGrid.Rows[0].Selected = true;
           dataGrid.Rows[0].Cells[
-            dataGrid.Columns.GetFirstColumn(
-                              DataGridViewElementStates.Visible).Index
+            dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index
           ].Selected = true;
 
           dataGrid.FirstDisplayedScrollingRowIndex = 0;
