@@ -85,5 +85,22 @@ namespace Minotra.Tests
             Assert.Equal(DialogResult.OK, login.DialogResult);
             Assert.Equal("admin", Program.User.Username);
         }
+    
+        [Fact]
+        public void MainWindowShowsEachPageFromItsButton()
+        {
+            var main = new Forms.MainWindow();
+            main.Show();
+            var pages = new[] { (Strings.LBL_EMPLOYEES, typeof(Forms.Pages.EmployeePage)), (Strings.LBL_CUSOMERS, typeof(Forms.Pages.CustomerPage)), (Strings.LBL_ORDERS, typeof(Forms.Pages.OrderPage)), (Strings.LBL_SERVICES, typeof(Forms.Pages.ServicePage)), (Strings.LBL_USERS, typeof(Forms.Pages.UserPage)) };
+            var buttons = main.Controls.Cast<Control>().SelectMany(m => m.Controls.OfType<Button>()).ToList();
+            foreach (var (label, page) in pages)
+            {
+                buttons.Single(m => m.Text == label).PerformClick();
+                Assert.Single(main.Controls.Cast<Control>().SelectMany(m => m.Controls.Cast<Control>()), m => m.GetType() == page);
+            }
+            Assert.Contains(Program.Pizzeria.Name, main.Text);
+            Assert.Contains(Program.User.FullName, main.Text);
+            main.Close();
+        }
     }
 }
