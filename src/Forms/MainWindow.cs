@@ -39,6 +39,7 @@ namespace Minotra.Forms
             Controls.Add(lblStatus);
             Controls.Add(top);
             // The pages, each shown by its navigation button.
+            AddPage(Strings.LBL_FOODS, () => new Pages.FoodPage(), p => p.Initialize());
         }
 
         /// <summary>

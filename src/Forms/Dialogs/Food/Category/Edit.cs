@@ -206,7 +206,8 @@ namespace Minotra.Forms.Dialogs.Food.Category
         {
             try
             {
-                this.mCategory = await mCategoryController.Save(this.mCategory);
+                // A new category (Id 0) is created, a stored one is saved.
+                this.mCategory = this.mCategory.Id > 0 ? await mCategoryController.Save(this.mCategory) : await mCategoryController.Create(this.mCategory);
             }
             catch (Exception ex)
             {
