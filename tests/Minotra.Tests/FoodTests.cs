@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using Models = Minotra.Models;
@@ -17,8 +16,6 @@ namespace Minotra.Tests
         private Models.Category Category(string name) => Run(new CategoryController(Db).Create(new Models.Category { Name = name }));
         private Models.Ingredient Ingredient(string name, Models.Category category) => Run(new IngredientController(Db).CreateIngredient(new Models.Ingredient { Name = name, CategoryId = category.Id }));
         private Models.Substance Substance(string name) => Run(new SubstanceController(Db).CreateSubstance(new Models.Substance { Name = name }));
-
-        private static void Wait(Task task) => task.GetAwaiter().GetResult();
 
         /// <summary>
         /// Whether a label of the form shows the text, e.g. the status line.
@@ -52,12 +49,12 @@ namespace Minotra.Tests
             Substance("Gluten");
 
             var dlg = new Forms.Dialogs.Food.Add();
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             Assert.True(Shows(dlg, Strings.ERROR_FOOD_NAME_EMPTY));
             Field<TextBox>(dlg, Strings.LBL_NAME).Text = "Margherita";
             AddLink<Models.Ingredient, Models.FoodIngredient>(dlg, Strings.LBL_INGREDIENTS, Strings.LBL_INGREDIENT, "Tomato (Pizza)", "100", "g");
             AddLink<Models.Substance, Models.FoodSubstance>(dlg, Strings.LBL_SUBSTANCES, Strings.LBL_SUBSTANCE, "Gluten", "2.5", "mg");
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
             var food = Run(new FoodController(Db).Foods()).Single();
@@ -69,7 +66,7 @@ namespace Minotra.Tests
 
             var twice = new Forms.Dialogs.Food.Add();
             Field<TextBox>(twice, Strings.LBL_NAME).Text = "margherita";
-            Wait(twice.OnOK());
+            Run(twice.OnOK());
             Assert.NotEqual(DialogResult.OK, twice.DialogResult);
             Assert.True(Shows(twice, Strings.ERROR_FOOD_EXISTS));
             Assert.Single(Run(new FoodController(Db).Foods()));
@@ -89,7 +86,7 @@ namespace Minotra.Tests
             AddLink<Models.Ingredient, Models.FoodIngredient>(add, Strings.LBL_INGREDIENTS, Strings.LBL_INGREDIENT, "Tomato (Pizza)", "100", "g");
             AddLink<Models.Ingredient, Models.FoodIngredient>(add, Strings.LBL_INGREDIENTS, Strings.LBL_INGREDIENT, "Cheese (Pizza)", "", "");
             AddLink<Models.Substance, Models.FoodSubstance>(add, Strings.LBL_SUBSTANCES, Strings.LBL_SUBSTANCE, "Gluten", "", "");
-            Wait(add.OnOK());
+            Run(add.OnOK());
             var food = Run(new FoodController(Db).Foods()).Single();
 
             // One ingredient stays; the only substance goes, so all substance links are deleted.
@@ -99,7 +96,7 @@ namespace Minotra.Tests
             RemoveLink<Models.Substance, Models.FoodSubstance>(dlg, Strings.LBL_SUBSTANCES, m => m.Name == "Gluten");
             AddLink<Models.Substance, Models.FoodSubstance>(dlg, Strings.LBL_SUBSTANCES, Strings.LBL_SUBSTANCE, "Lactose", "", "");
             Field<TextBox>(dlg, Strings.LBL_NAME).Text = "Margherita classic";
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
             Assert.Equal("Margherita classic", Run(new FoodController(Db).Foods()).Single().Name);
@@ -117,32 +114,37 @@ namespace Minotra.Tests
         }
 
         [Fact]
-        public void DrinkAddAndEditStoreSubstancesAndRefuseDuplicateName()
+        public void DrinkAddAndEditStoreSubstancesRefuseDuplicateNameAndDeleteFreesSubstance()
         {
             Category("Soft drinks");
-            Substance("Caffeine");
+            var caffeine = Substance("Caffeine");
             Substance("Sugar");
             var add = new Forms.Dialogs.Drink.Add();
             Field<TextBox>(add, Strings.LBL_NAME).Text = "Cola";
             AddLink<Models.Substance, Models.DrinkSubstance>(add, Strings.LBL_SUBSTANCES, Strings.LBL_SUBSTANCE, "Caffeine", "10", "mg");
             AddLink<Models.Substance, Models.DrinkSubstance>(add, Strings.LBL_SUBSTANCES, Strings.LBL_SUBSTANCE, "Sugar", "", "");
-            Wait(add.OnOK());
+            Run(add.OnOK());
             Assert.Equal(DialogResult.OK, add.DialogResult);
             var drink = Run(new DrinkController(Db).Drinks()).Single();
             Assert.Equal(new[] { "Caffeine", "Sugar" }, Run(new FoodController(Db).DrinkSubstances(drink.Id)).Select(m => m.Name));
 
             var twice = new Forms.Dialogs.Drink.Add();
             Field<TextBox>(twice, Strings.LBL_NAME).Text = "COLA";
-            Wait(twice.OnOK());
+            Run(twice.OnOK());
             Assert.True(Shows(twice, Strings.ERROR_DRINK_EXISTS));
             Assert.Single(Run(new DrinkController(Db).Drinks()));
 
             var edit = new Forms.Dialogs.Drink.Edit(drink);
             RemoveLink<Models.Substance, Models.DrinkSubstance>(edit, Strings.LBL_SUBSTANCES, m => m.Name == "Sugar");
-            Wait(edit.OnOK());
+            Run(edit.OnOK());
             Assert.Equal(DialogResult.OK, edit.DialogResult);
             var left = Run(new FoodController(Db).DrinkSubstances(drink.Id)).Single();
             Assert.Equal("10  mg", left.AmountFormated);
+
+            // The page deletes a drink through the controller; its substance is then no longer used.
+            Assert.True(Run(new DrinkController(Db).Delete(drink.Id)));
+            Assert.Empty(Run(new FoodController(Db).DrinkSubstances(drink.Id)));
+            Assert.False(Run(new SubstanceController(Db).InUse(caffeine.Id)));
         }
 
         [Fact]
@@ -151,16 +153,16 @@ namespace Minotra.Tests
             var pizza = Category("Pizza");
             var add = new Forms.Dialogs.Food.Ingredient.Add();
             Field<TextBox>(add, Strings.LBL_NAME).Text = "Salami";
-            Wait(add.OnOK());
+            Run(add.OnOK());
             Assert.Equal(DialogResult.OK, add.DialogResult);
             var onion = Ingredient("Onion", pizza);
 
             var edit = new Forms.Dialogs.Food.Ingredient.Edit(onion);
             Field<TextBox>(edit, Strings.LBL_NAME).Text = "SALAMI";
-            Wait(edit.OnOK());
+            Run(edit.OnOK());
             Assert.True(Shows(edit, Strings.ERROR_INGREDIENT_EXISTS));
             Field<TextBox>(edit, Strings.LBL_NAME).Text = "Red onion";
-            Wait(edit.OnOK());
+            Run(edit.OnOK());
             Assert.Equal(DialogResult.OK, edit.DialogResult);
             Assert.Equal(new[] { "Red onion", "Salami" }, Run(new IngredientController(Db).Ingredients()).Select(m => m.Name));
         }
@@ -188,7 +190,7 @@ namespace Minotra.Tests
 
             Ingredient("Tomato", pizza);
             var list = new Forms.Dialogs.Food.Category.List();
-            Wait(list.Delete(pizza));
+            Run(list.Delete(pizza));
             Assert.True(Shows(list, Strings.MSG_USED_CATEGORY_CAN_NOT_DELETED));
             Assert.Single(Run(new CategoryController(Db).Categories()));
         }
@@ -200,7 +202,7 @@ namespace Minotra.Tests
             Field<TextBox>(dlg, Strings.LBL_NAME).Text = "Gluten";
             Field<TextBox>(dlg, Strings.LBL_INITIAL).Text = "A";
             Field<CheckBox>(dlg, Strings.LBL_ALLERGEN).Checked = true;
-            Wait(dlg.OnOK());
+            Run(dlg.OnOK());
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             var gluten = Run(new SubstanceController(Db).Substances()).Single();
             Assert.True(gluten.IsAlergic);
@@ -208,13 +210,13 @@ namespace Minotra.Tests
 
             var twice = new Forms.Dialogs.Food.Substance.Edit(new Models.Substance());
             Field<TextBox>(twice, Strings.LBL_NAME).Text = "GLUTEN";
-            Wait(twice.OnOK());
+            Run(twice.OnOK());
             Assert.True(Shows(twice, Strings.ERROR_SUBSTANCE_EXISTS));
 
             var drink = Run(new DrinkController(Db).Create(new Models.Drink { Name = "Beer", CategoryId = Category("Drinks").Id }));
             Run(new DrinkController(Db).CreateDrinkSubstance(new Models.DrinkSubstance { DrinkId = drink.Id, SubstanceId = gluten.Id }));
             var list = new Forms.Dialogs.Food.Substance.List();
-            Wait(list.Delete(gluten));
+            Run(list.Delete(gluten));
             Assert.True(Shows(list, Strings.MSG_USED_SUBSTANCE_CAN_NOT_DELETED));
             Assert.Single(Run(new SubstanceController(Db).Substances()));
         }

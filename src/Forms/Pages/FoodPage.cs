@@ -2163,7 +2163,7 @@ namespace Minotra.Forms.Pages
             dataGridViewCellStyle3.SelectionForeColor = Color.White;
             dataGridViewCellStyle3.WrapMode = DataGridViewTriState.True;
             this.dgFoods.RowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.dgFoods.RowTemplate.Height = 3;
+            this.dgFoods.RowTemplate.Height = 28;
             this.dgFoods.RowTemplate.ReadOnly = true;
             this.dgFoods.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgFoods.ShowCellErrors = false;
@@ -2437,7 +2437,7 @@ namespace Minotra.Forms.Pages
             dataGridViewCellStyle7.SelectionForeColor = Color.White;
             dataGridViewCellStyle7.WrapMode = DataGridViewTriState.True;
             this.dgDrinks.RowsDefaultCellStyle = dataGridViewCellStyle7;
-            this.dgDrinks.RowTemplate.Height = 3;
+            this.dgDrinks.RowTemplate.Height = 28;
             this.dgDrinks.RowTemplate.ReadOnly = true;
             this.dgDrinks.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgDrinks.ShowCellErrors = false;
@@ -2711,7 +2711,7 @@ namespace Minotra.Forms.Pages
             dataGridViewCellStyle11.SelectionForeColor = Color.White;
             dataGridViewCellStyle11.WrapMode = DataGridViewTriState.True;
             this.dgIngredients.RowsDefaultCellStyle = dataGridViewCellStyle11;
-            this.dgIngredients.RowTemplate.Height = 3;
+            this.dgIngredients.RowTemplate.Height = 28;
             this.dgIngredients.RowTemplate.ReadOnly = true;
             this.dgIngredients.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgIngredients.ShowCellErrors = false;

@@ -136,7 +136,7 @@ namespace Minotra.Core.Database.Controllers
 
         /// <summary>
         /// Returns false for a non-positive id or an unknown drink; the caller should check InUse
-        /// first if menu links must be kept.
+        /// first if menu links must be kept. The drink's substance links are removed with it.
         /// </summary>
         public async Task<bool> Delete(int drink_id)
         {
@@ -145,6 +145,7 @@ namespace Minotra.Core.Database.Controllers
                 var drink = await Database.Drinks.FirstOrDefaultAsync(m => m.Id == drink_id);
                 if (drink != null)
                 {
+                    Database.DrinkSubstances.RemoveRange(await Database.DrinkSubstances.Where(m => m.DrinkId == drink_id).ToListAsync());
                     Database.Drinks.Remove(drink);
                     await Database.SaveChangesAsync();
                     return true;

@@ -62,6 +62,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
         /// </summary>
         private async void EditCategory(Models.Category category)
         {
+            lblStatus.Visible = false;
             if (category == null)
             {
                 ShowError(Strings.MSG_SELECT_CATEGORY, null);
@@ -77,6 +78,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
         /// </summary>
         protected internal async Task Delete(Models.Category category)
         {
+            lblStatus.Visible = false;
             var controller = new CategoryController(Program.Config.DatabasePath);
             if (category == null)
                 ShowError(Strings.MSG_SELECT_CATEGORY, null);

@@ -20,7 +20,7 @@ namespace Minotra.Forms.Dialogs.Food.Ingredient
 
         public Edit(Models.Ingredient ingredient) : this(ingredient, Strings.LBL_EDIT_INGREDIENT) { }
 
-        protected Edit(Models.Ingredient ingredient, string title) : base(title, 560, 210)
+        protected Edit(Models.Ingredient ingredient, string title) : base(title, 640, 210)
         {
             mIngredient = ingredient;
             // Read on the thread pool, so waiting cannot block on the UI thread's context.

@@ -58,6 +58,7 @@ namespace Minotra.Forms.Dialogs.Food.Substance
 
         private async void EditSubstance(Models.Substance substance)
         {
+            lblStatus.Visible = false;
             if (substance == null)
             {
                 ShowError(Strings.MSG_SELECT_SUBSTANCE, null);
@@ -73,6 +74,7 @@ namespace Minotra.Forms.Dialogs.Food.Substance
         /// </summary>
         protected internal async Task Delete(Models.Substance substance)
         {
+            lblStatus.Visible = false;
             var controller = new SubstanceController(Program.Config.DatabasePath);
             if (substance == null)
                 ShowError(Strings.MSG_SELECT_SUBSTANCE, null);
