@@ -39,7 +39,11 @@ namespace Minotra.Forms
             Controls.Add(lblStatus);
             Controls.Add(top);
             // The pages, each shown by its navigation button.
+            AddPage(Strings.LBL_EMPLOYEES, () => new Pages.EmployeePage(), p => p.Initialize());
+            AddPage(Strings.LBL_CUSOMERS, () => new Pages.CustomerPage(), p => p.Initialize());
+            AddPage(Strings.LBL_ORDERS, () => new Pages.OrderPage(), p => p.Initialize());
             AddPage(Strings.LBL_FOODS, () => new Pages.FoodPage(), p => p.Initialize());
+            AddButton(Strings.LBL_NEW_MENU, () => { using (var add = new Dialogs.Menu.Add()) add.ShowDialog(); });
         }
 
         /// <summary>
