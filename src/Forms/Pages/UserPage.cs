@@ -164,14 +164,15 @@ namespace Minotra.Forms.Pages
                     {
                         dataGrid.Rows[index].Selected = true;
                         // Uses the first visible column, since any column, Id included, can be
-                        // hidden.
-                        dataGrid.Rows[index].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                        // hidden. The columns are searched directly: GetFirstColumn(Visible) finds
+                        // none under Mono.
+                        dataGrid.Rows[index].Cells[dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index].Selected = true;
                         dataGrid.FirstDisplayedScrollingRowIndex = index;
                     }
                     else
                     {
                         dataGrid.Rows[0].Selected = true;
-                        dataGrid.Rows[0].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index].Selected = true;
+                        dataGrid.Rows[0].Cells[dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Visible).OrderBy(m => m.DisplayIndex).First().Index].Selected = true;
                         dataGrid.FirstDisplayedScrollingRowIndex = 0;
                     }
                 }
