@@ -47,6 +47,7 @@ namespace Minotra.Forms
             AddPage(Strings.LBL_EMPLOYEES, () => new Pages.EmployeePage(), p => p.Initialize());
             AddPage(Strings.LBL_CUSOMERS, () => new Pages.CustomerPage(), p => p.Initialize());
             AddPage(Strings.LBL_ORDERS, () => mOrders, p => p.Initialize());
+            AddPage(Strings.LBL_FOODS, () => new Pages.FoodPage(), p => p.Initialize());
             AddPage(Strings.LBL_SERVICES, () => new Pages.ServicePage(), p => p.Initialize());
             AddPage(Strings.LBL_USERS, () => new Pages.UserPage(), p => p.Initialize());
             AddButton(Strings.LBL_NEW_MENU, () => { using (var add = new Dialogs.Menu.Add()) add.ShowDialog(); });
