@@ -83,6 +83,12 @@ namespace Microsoft.Reporting.WinForms
         {
             var grid = new DataGridView { ReadOnly = true, AllowUserToAddRows = false, Width = 900, Height = 300, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
             grid.DataSource = rows is IList ? rows : (rows as IEnumerable)?.Cast<object>().ToList();
+            // Only plain values are shown, not linked objects.
+            grid.DataBindingComplete += (s, e) =>
+            {
+                foreach (DataGridViewColumn column in grid.Columns)
+                    column.Visible = column.ValueType == null || column.ValueType.IsValueType || column.ValueType == typeof(string);
+            };
             return grid;
         }
     }
