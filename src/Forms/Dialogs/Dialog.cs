@@ -190,6 +190,21 @@ namespace Minotra.Forms.Dialogs
         }
 
         /// <summary>
+        /// Adds a row of buttons over the full width of the body, each running its action.
+        /// </summary>
+        protected FlowLayoutPanel AddButtons(params (string text, Action action)[] buttons)
+        {
+            var row = AddWide(new FlowLayoutPanel(), 36);
+            foreach (var (text, action) in buttons)
+            {
+                var button = new Button { Text = text, Name = text, Size = new Size(110, 30), FlatStyle = FlatStyle.Flat, Font = Fonts.Sans(10F) };
+                button.Click += (s, e) => action();
+                row.Controls.Add(button);
+            }
+            return row;
+        }
+
+        /// <summary>
         /// The text of a box, or null when it is empty.
         /// </summary>
         protected static string TextOrNull(TextBox box)

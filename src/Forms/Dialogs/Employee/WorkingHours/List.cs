@@ -37,21 +37,12 @@ namespace Minotra.Forms.Dialogs.Employee.WorkingHours
             dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "End", HeaderText = Strings.LBL_END });
             dataGrid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = "WorkOnHoliday", HeaderText = Strings.LBL_WORK_ON_HOLIDAY });
             dataGrid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) EditWorkingHour(Selected()); };
-            var buttons = new FlowLayoutPanel();
-            buttons.Controls.Add(NewButton(Strings.BTN_NEW, (s, e) => EditWorkingHour(new Models.WorkingHour { EmployeeId = mEmployeeId, WeekDay = DayOfWeek.Monday })));
-            buttons.Controls.Add(NewButton(Strings.BTN_EDIT, (s, e) => EditWorkingHour(Selected())));
-            buttons.Controls.Add(NewButton(Strings.BTN_DELETE, async (s, e) => await DeleteSelected()));
-            AddWide(buttons, 42);
+            AddButtons((Strings.BTN_NEW, () => EditWorkingHour(new Models.WorkingHour { EmployeeId = mEmployeeId, WeekDay = DayOfWeek.Monday })),
+                (Strings.BTN_EDIT, () => EditWorkingHour(Selected())),
+                (Strings.BTN_DELETE, async () => await DeleteSelected()));
             AddWide(dataGrid, 300);
             btnCancel.Visible = false;
             Load += async (s, e) => await LoadWorkingHours();
-        }
-
-        private static Button NewButton(string text, EventHandler click)
-        {
-            var button = new Button { Text = text, Size = new Size(110, 34), FlatStyle = FlatStyle.Flat, Font = Core.Utility.Fonts.Sans(10F) };
-            button.Click += click;
-            return button;
         }
 
         internal async Task LoadWorkingHours()

@@ -1,5 +1,4 @@
 using Minotra.Core.Database.Controllers;
-using Minotra.Core.Utility;
 using Minotra.Languages;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -35,13 +34,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
             grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "ShortDescription", HeaderText = Strings.LBL_DESCRIPTION });
             grid.Columns.Add(new DataGridViewImageColumn { DataPropertyName = "ImageFormated", HeaderText = Strings.LBL_IMAGE, ImageLayout = DataGridViewImageCellLayout.Zoom });
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) EditCategory(Selected); };
-            var buttons = AddWide(new FlowLayoutPanel(), 36);
-            foreach (var (text, action) in new (string, System.Action)[] { (Strings.BTN_NEW, () => EditCategory(new Models.Category())), (Strings.BTN_EDIT, () => EditCategory(Selected)), (Strings.BTN_DELETE, async () => await Delete(Selected)) })
-            {
-                var button = new Button { Text = text, Name = text, Size = new Size(110, 30), FlatStyle = FlatStyle.Flat, Font = Fonts.Sans(10F) };
-                button.Click += (s, e) => action();
-                buttons.Controls.Add(button);
-            }
+            AddButtons((Strings.BTN_NEW, () => EditCategory(new Models.Category())), (Strings.BTN_EDIT, () => EditCategory(Selected)), (Strings.BTN_DELETE, async () => await Delete(Selected)));
             AddWide(grid, 380);
             btnCancel.Visible = false;
             Load += async (s, e) => await Reload();

@@ -1,5 +1,4 @@
 using Minotra.Core.Database.Controllers;
-using Minotra.Core.Utility;
 using Minotra.Languages;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -34,13 +33,7 @@ namespace Minotra.Forms.Dialogs.Food.Substance
             grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Description", HeaderText = Strings.LBL_DESCRIPTION });
             grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = "IsAlergic", HeaderText = Strings.LBL_ALLERGEN });
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) EditSubstance(Selected); };
-            var buttons = AddWide(new FlowLayoutPanel(), 36);
-            foreach (var (text, action) in new (string, System.Action)[] { (Strings.BTN_NEW, () => EditSubstance(new Models.Substance())), (Strings.BTN_EDIT, () => EditSubstance(Selected)), (Strings.BTN_DELETE, async () => await Delete(Selected)) })
-            {
-                var button = new Button { Text = text, Name = text, Size = new Size(110, 30), FlatStyle = FlatStyle.Flat, Font = Fonts.Sans(10F) };
-                button.Click += (s, e) => action();
-                buttons.Controls.Add(button);
-            }
+            AddButtons((Strings.BTN_NEW, () => EditSubstance(new Models.Substance())), (Strings.BTN_EDIT, () => EditSubstance(Selected)), (Strings.BTN_DELETE, async () => await Delete(Selected)));
             AddWide(grid, 380);
             btnCancel.Visible = false;
             Load += async (s, e) => await Reload();
