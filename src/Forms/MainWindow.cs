@@ -50,7 +50,7 @@ namespace Minotra.Forms
             AddPage(Strings.LBL_FOODS, () => new Pages.FoodPage(), p => p.Initialize());
             AddPage(Strings.LBL_SERVICES, () => new Pages.ServicePage(), p => p.Initialize());
             AddPage(Strings.LBL_USERS, () => new Pages.UserPage(), p => p.Initialize());
-            AddButton(Strings.LBL_NEW_MENU, () => { using (var add = new Dialogs.Menu.Add()) add.ShowDialog(); });
+            AddPage(Strings.LBL_MENUS, () => new Pages.MenuPage(), p => p.Initialize());
 
             if (Program.Pizzeria.CallMonitoringDevice == CallMonitoringDevices.Fritzbox)
             {

@@ -65,7 +65,7 @@ namespace Minotra.Tests
         /// <summary>
         /// A shown new-order dialog whose Orders control has loaded its catalogue.
         /// </summary>
-        private static Forms.Dialogs.Order.Add OpenAdd(Customer customer)
+        internal static Forms.Dialogs.Order.Add OpenAdd(Customer customer)
         {
             var add = new Forms.Dialogs.Order.Add(customer);
             add.Show();
@@ -76,7 +76,7 @@ namespace Minotra.Tests
         /// <summary>
         /// Fills the row: its order number and its amount.
         /// </summary>
-        private static void Enter(Control form, int row, string orderNumber, int amount)
+        internal static void Enter(Control form, int row, string orderNumber, int amount)
         {
             Type(All<TextBox>(form, "orderNumber")[row], orderNumber);
             All<NumericUpDown>(form, "amount")[row].Value = amount;
