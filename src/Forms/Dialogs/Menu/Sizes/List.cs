@@ -1,6 +1,6 @@
 using Minotra.Core.Database.Controllers;
 using Minotra.Languages;
-using System.Drawing;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Models = Minotra.Models;
@@ -8,76 +8,26 @@ using Models = Minotra.Models;
 namespace Minotra.Forms.Dialogs.Menu.Sizes
 {
     /// <summary>
-    /// The sizes with their value and unit. New and edit open Edit; a size still on a menu is not
-    /// deleted.
+    /// The sizes with their value and unit. A size that a menu item uses is not deleted.
     /// </summary>
-    public class List : Dialog
+    public class List : ListDialog<Models.Size>
     {
-        private readonly DataGridView grid = new DataGridView
-        {
-            AutoGenerateColumns = false,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            MultiSelect = false,
-            RowHeadersVisible = false,
-            BackgroundColor = Color.White,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
-
-        public List() : base(Strings.LBL_SIZES, 760, 560)
+        public List() : base(Strings.LBL_SIZES, Strings.MSG_SELECT_SIZE, Strings.MSG_USED_SIZE_CAN_NOT_DELETED)
         {
             grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = Strings.LBL_NAME });
             grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Value", HeaderText = Strings.LBL_VALUE });
             grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = Strings.LBL_UNIT });
             grid.CellFormatting += (s, e) => { if (e.ColumnIndex == 2 && grid.Rows[e.RowIndex].DataBoundItem is Models.Size size && size.Unit != null) e.Value = size.Unit.Name; };
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) EditSize(Selected); };
-            AddButtons((Strings.BTN_NEW, () => EditSize(new Models.Size())), (Strings.BTN_EDIT, () => EditSize(Selected)), (Strings.BTN_DELETE, async () => await Delete(Selected)));
-            AddWide(grid, 380);
-            btnCancel.Visible = false;
-            Load += async (s, e) => await Reload();
         }
 
-        private Models.Size Selected
-        {
-            get { return grid.CurrentRow != null ? grid.CurrentRow.DataBoundItem as Models.Size : null; }
-        }
+        protected override Task<List<Models.Size>> Entries() => new SizeController(Program.Config.DatabasePath).Sizes();
 
-        private async Task Reload()
-        {
-            grid.DataSource = await new SizeController(Program.Config.DatabasePath).Sizes();
-        }
+        protected override Form EditDialog(Models.Size size) => new Edit(size);
 
-        private async void EditSize(Models.Size size)
-        {
-            lblStatus.Visible = false;
-            if (size == null)
-            {
-                ShowError(Strings.MSG_SELECT_SIZE, null);
-                return;
-            }
-            if (new Edit(size).ShowDialog() == DialogResult.OK)
-                await Reload();
-        }
+        protected override Task<bool> InUse(Models.Size size) => new SizeController(Program.Config.DatabasePath).InUse(size.Id);
 
-        /// <summary>
-        /// Deletes the size after a confirmation; one that a menu item uses is refused with a
-        /// message in the status line.
-        /// </summary>
-        protected internal async Task Delete(Models.Size size)
-        {
-            lblStatus.Visible = false;
-            var controller = new SizeController(Program.Config.DatabasePath);
-            if (size == null)
-                ShowError(Strings.MSG_SELECT_SIZE, null);
-            else if (await controller.InUse(size.Id))
-                ShowError(Strings.MSG_USED_SIZE_CAN_NOT_DELETED, null);
-            else if (new Confirm(Strings.LBL_WARNING, Strings.MSG_SURE_WANT_DELETE_SIZE.Replace("{SIZE}", size.Name), Color.Black).ShowDialog() == DialogResult.Yes)
-            {
-                await controller.Delete(size.Id);
-                await Reload();
-            }
-        }
+        protected override string DeleteQuestion(Models.Size size) => Strings.MSG_SURE_WANT_DELETE_SIZE.Replace("{SIZE}", size.Name);
+
+        protected override Task Remove(Models.Size size) => new SizeController(Program.Config.DatabasePath).Delete(size.Id);
     }
 }
