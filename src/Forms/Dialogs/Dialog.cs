@@ -205,6 +205,25 @@ namespace Minotra.Forms.Dialogs
         }
 
         /// <summary>
+        /// A read-only grid of whole-row selection, one row at a time, whose columns fill its width.
+        /// </summary>
+        internal static DataGridView NewGrid()
+        {
+            return new DataGridView
+            {
+                AutoGenerateColumns = false,
+                ReadOnly = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                RowHeadersVisible = false,
+                BackgroundColor = Color.White,
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+            };
+        }
+
+        /// <summary>
         /// The text of a box, or null when it is empty.
         /// </summary>
         protected static string TextOrNull(TextBox box)

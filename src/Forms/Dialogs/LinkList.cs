@@ -23,18 +23,7 @@ namespace Minotra.Forms.Dialogs
         private readonly ComboBox cbItem = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly TextBox txtAmount = new TextBox { BorderStyle = BorderStyle.None };
         private readonly ComboBox cbUnit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, MaxLength = 100 };
-        private readonly DataGridView grid = new DataGridView
-        {
-            AutoGenerateColumns = false,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            MultiSelect = false,
-            RowHeadersVisible = false,
-            BackgroundColor = Color.White,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        private readonly DataGridView grid = Dialog.NewGrid();
 
         /// <summary>
         /// The links as shown: the stored ones (Id above 0) that were not deleted and the new ones.

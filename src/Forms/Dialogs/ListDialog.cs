@@ -14,18 +14,7 @@ namespace Minotra.Forms.Dialogs
     {
         private readonly string mSelectMessage;
         private readonly string mInUseMessage;
-        protected readonly DataGridView grid = new DataGridView
-        {
-            AutoGenerateColumns = false,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            MultiSelect = false,
-            RowHeadersVisible = false,
-            BackgroundColor = Color.White,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        protected readonly DataGridView grid = NewGrid();
 
         /// <param name="selectMessage">Shown when edit or delete finds no entry selected.</param>
         /// <param name="inUseMessage">Shown when the entry to delete is in use.</param>

@@ -16,13 +16,15 @@ namespace Minotra.Forms.Pages
     /// </summary>
     public class MenuPage : UserControl
     {
-        private readonly DataGridView dataGrid = NewGrid(DockStyle.Top);
-        private readonly DataGridView itemsGrid = NewGrid(DockStyle.Fill);
+        private readonly DataGridView dataGrid = Dialogs.Dialog.NewGrid();
+        private readonly DataGridView itemsGrid = Dialogs.Dialog.NewGrid();
         private readonly Label lblMenusCount = new Label { Dock = DockStyle.Left, Width = 300, Text = "0", TextAlign = ContentAlignment.MiddleLeft, Font = Fonts.Sans(12F) };
 
         public MenuPage()
         {
+            dataGrid.Dock = DockStyle.Top;
             dataGrid.Height = 250;
+            itemsGrid.Dock = DockStyle.Fill;
             AddColumn(dataGrid, new DataGridViewTextBoxColumn(), "Name", Strings.LBL_NAME);
             AddColumn(dataGrid, new DataGridViewTextBoxColumn(), "OrderNumber", Strings.LBL_ORDER_NUMBER);
             AddColumn(dataGrid, new DataGridViewTextBoxColumn(), "PriceFormated", Strings.LBL_PRICE);
@@ -163,23 +165,6 @@ namespace Minotra.Forms.Pages
         {
             using (var box = new Dialogs.MessageBox(Strings.LBL_WARNING, message, Color.Black))
                 box.ShowDialog();
-        }
-
-        private static DataGridView NewGrid(DockStyle dock)
-        {
-            return new DataGridView
-            {
-                Dock = dock,
-                AutoGenerateColumns = false,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                AllowUserToDeleteRows = false,
-                MultiSelect = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                RowHeadersVisible = false,
-                BackgroundColor = Color.White
-            };
         }
 
         private static void AddColumn(DataGridView grid, DataGridViewColumn column, string property, string header)

@@ -13,22 +13,11 @@ namespace Minotra.Forms.Pages
     /// </summary>
     public class OrderPage : UserControl
     {
-        private readonly DataGridView dataGrid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            AutoGenerateColumns = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            MultiSelect = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            RowHeadersVisible = false,
-            BackgroundColor = Color.White
-        };
+        private readonly DataGridView dataGrid = Dialogs.Dialog.NewGrid();
 
         public OrderPage()
         {
+            dataGrid.Dock = DockStyle.Fill;
             AddColumn(new DataGridViewTextBoxColumn(), "InvoiceNumber", Strings.LBL_SHORT_INVOICE_NUMBER);
             AddColumn(new DataGridViewTextBoxColumn(), "CustomerName", Strings.LBL_CUSOMER);
             AddColumn(new DataGridViewTextBoxColumn(), "OrderTimeFormated", Strings.LBL_DATE);

@@ -2,7 +2,6 @@ using Minotra.Core.Database.Controllers;
 using Minotra.Languages;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -15,23 +14,12 @@ namespace Minotra.Forms.Dialogs.Employee.WorkingHours
     public class List : Dialog
     {
         private readonly int mEmployeeId;
-        private readonly DataGridView dataGrid = new DataGridView
-        {
-            Name = "dataGrid",
-            AutoGenerateColumns = false,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            MultiSelect = false,
-            RowHeadersVisible = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-            BackgroundColor = Color.White
-        };
+        private readonly DataGridView dataGrid = NewGrid();
 
         public List(int employeeId) : base(Strings.BTN_WORKING_HOURS, 620, 480)
         {
             mEmployeeId = employeeId;
+            dataGrid.Name = "dataGrid";
             dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "WeekDayFormated", HeaderText = Strings.LBL_WEEKDAY });
             dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Start", HeaderText = Strings.LBL_START });
             dataGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "End", HeaderText = Strings.LBL_END });
