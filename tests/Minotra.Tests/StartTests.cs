@@ -5,9 +5,11 @@ using Minotra.Core.Utility;
 using Minotra.Forms.Dialogs;
 using Minotra.Languages;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -101,6 +103,49 @@ namespace Minotra.Tests
             Assert.Contains(Program.Pizzeria.Name, main.Text);
             Assert.Contains(Program.User.FullName, main.Text);
             main.Close();
+        }
+
+        [Fact]
+        public void EachPagePrintsTheReportItNames()
+        {
+            var main = new Forms.MainWindow();
+            main.Show();
+            var shown = new List<string>();
+            // Print shows the viewer modally; it is closed as soon as it waits.
+            EventHandler close = (s, e) =>
+            {
+                foreach (var viewer in Application.OpenForms.OfType<Reports.Viewer>().ToList())
+                {
+                    shown.Add(viewer.Text);
+                    viewer.Close();
+                }
+            };
+            // An error in the viewer's Load reaches the thread's exception handler, not Print.
+            ThreadExceptionEventHandler fail = (s, e) => throw e.Exception;
+            Application.Idle += close;
+            Application.ThreadException += fail;
+            try
+            {
+                var buttons = main.Controls.Cast<Control>().SelectMany(m => m.Controls.OfType<Button>()).ToList();
+                foreach (var label in new[] { Strings.LBL_EMPLOYEES, Strings.LBL_CUSOMERS, Strings.LBL_FOODS, Strings.LBL_SERVICES, Strings.LBL_USERS })
+                {
+                    buttons.Single(m => m.Text == label).PerformClick();
+                    var tabs = main.Controls.Find("tabs", true).OfType<TabControl>().SingleOrDefault();
+                    for (int i = 0; i < (tabs?.TabCount ?? 1); i++)
+                    {
+                        if (tabs != null)
+                            tabs.SelectedIndex = i;
+                        main.Controls.Find("btnPrint", true).OfType<Button>().Single().PerformClick();
+                    }
+                }
+            }
+            finally
+            {
+                Application.Idle -= close;
+                Application.ThreadException -= fail;
+                main.Close();
+            }
+            Assert.Equal(new[] { Strings.LBL_EMPLOYEES, Strings.LBL_CUSOMERS, Strings.LBL_FOODS, Strings.LBL_DRINKS, Strings.LBL_INGREDIENTS, Strings.LBL_SERVICES, Strings.LBL_USERS }, shown);
         }
     }
 }
