@@ -90,14 +90,17 @@ namespace Minotra.Forms
             T page = null;
             AddButton(title, () =>
             {
-                if (page == null)
+                bool created = page == null;
+                if (created)
                 {
                     page = create();
                     page.Dock = DockStyle.Fill;
-                    initialize(page);
                 }
                 mContent.Controls.Clear();
                 mContent.Controls.Add(page);
+                // The page is in the window before it loads, so its loads can hand back through it.
+                if (created)
+                    initialize(page);
             });
         }
 

@@ -123,6 +123,14 @@ namespace Minotra.Tests
         }
 
         [Fact]
+        public void PageTranslatesTheHeadersOfColumnsHiddenAtFirst()
+        {
+            var grid = (DataGridView)new CustomerPage().Controls.Find("dataGrid", true)[0];
+            var columns = new[] { "clmId", "clmShortInfo", "clmCreatedByFormated", "clmModifiedByFormated", "clmCreatedFormated", "clmModifiedFormated" };
+            Assert.Equal(new[] { Strings.LBL_ID, Strings.LBL_INFO, Strings.LBL_CREATED_BY, Strings.LBL_MODIFIED_BY, Strings.LBL_CREATED, Strings.LBL_MODIFIED }, columns.Select(m => grid.Columns[m].HeaderText));
+        }
+
+        [Fact]
         public void PageSearchesAllFieldsOrOnlyNumberWithHashAndSortsByZip()
         {
             Store("Anna", 12, 80331);
@@ -152,8 +160,13 @@ namespace Minotra.Tests
             Assert.Equal("Anna,Bruno,Carla", shown(""));
 
             int zip = grid.Columns["clmZip"].Index;
-            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(zip, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
-            Assert.Equal("Bruno,Carla,Anna", string.Join(",", ((List<Customer>)grid.DataSource).Select(m => m.Name)));
+            Func<string> sortByZip = () =>
+            {
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(zip, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                return string.Join(",", ((List<Customer>)grid.DataSource).Select(m => m.Name));
+            };
+            Assert.Equal("Bruno,Carla,Anna", sortByZip());
+            Assert.Equal("Anna,Carla,Bruno", sortByZip());
             form.Close();
         }
     }

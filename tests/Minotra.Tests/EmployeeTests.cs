@@ -130,6 +130,15 @@ namespace Minotra.Tests
         }
 
         [Fact]
+        public void WorkingHours_EmptyStartOrEndIsRefusedAndNothingStored()
+        {
+            var employee = Store("Maria", "Bianchi");
+            Assert.False(EditWorkingHour(new WorkingHour { EmployeeId = employee.Id }, DayOfWeek.Monday, "", "18:00", false));
+            Assert.False(EditWorkingHour(new WorkingHour { EmployeeId = employee.Id }, DayOfWeek.Monday, "10:00", " ", false));
+            Assert.Empty(WorkingHours(employee.Id));
+        }
+
+        [Fact]
         public void WorkingHours_DuplicateIsRefusedOnAddAndEdit()
         {
             var employee = Store("Maria", "Bianchi");

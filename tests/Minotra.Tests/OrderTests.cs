@@ -190,6 +190,7 @@ namespace Minotra.Tests
             Models.Order order = Run(new OrderController(Db).Orders()).Single(m => m.Id == orderId);
             using (var edit = new Forms.Dialogs.Order.Edit(order))
             {
+                edit.Show();
                 Until(() => edit.Controls.Find("orderNumber", true).Length > 0);
                 if (code != null)
                 {

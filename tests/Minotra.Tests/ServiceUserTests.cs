@@ -1,7 +1,10 @@
 using Minotra.Core.Database.Controllers;
 using Minotra.Languages;
 using Minotra.Models;
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -68,6 +71,29 @@ namespace Minotra.Tests
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             var stored = Run(new ServiceController(Db).Services()).Single(s => s.Id == service.Id);
             Assert.Equal(("Delivery", "S1", 4.0, Program.User.Id), (stored.Name, stored.OrderNumber, stored.Price, stored.ModifiedBy.Value));
+        }
+
+        [Fact]
+        public void PageSearchesOrderNumbersWithLettersWithHash()
+        {
+            AddService("Delivery", "S1");
+            AddService("Gift wrap", "S11");
+            AddService("Box", "B1");
+            var form = new Form();
+            var page = new Forms.Pages.ServicePage { Dock = DockStyle.Fill };
+            var count = (Label)page.Controls.Find("lblCountServices", true)[0];
+            var search = (TextBox)page.Controls.Find("txtSearch", true)[0];
+            var grid = (DataGridView)page.Controls.Find("dataGrid", true)[0];
+            form.Controls.Add(page);
+            form.Show();
+            page.Initialize();
+            for (var end = DateTime.Now.AddSeconds(10); count.Text != "3" && DateTime.Now < end;)
+                Application.DoEvents();
+
+            search.Text = "#S1";
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.D1) });
+            Assert.Equal("Delivery,Gift wrap", grid.DataSource == null ? "" : string.Join(",", ((List<Service>)grid.DataSource).Select(m => m.Name)));
+            form.Close();
         }
 
         [Fact]

@@ -36,6 +36,9 @@ namespace Minotra.Forms.Pages
             // appear.
             this.dataGrid.AutoGenerateColumns = false;
             this.dataGrid.CellFormatting += this.DataGrid_CellFormatting;
+            // The sort direction is kept in the header glyph, which Mono resets on every header click
+            // of an automatically sorted column.
+            foreach (DataGridViewColumn column in this.dataGrid.Columns) column.SortMode = DataGridViewColumnSortMode.Programmatic;
 
             this.InitializeControls();
         }
@@ -64,6 +67,7 @@ namespace Minotra.Forms.Pages
             this.btnVouchers.Text = Strings.BTN_VOUCHERS;
             this.btnPrint.Text = Strings.BTN_PRINT;
 
+            this.clmId.HeaderText = Strings.LBL_ID;
             this.clmName.HeaderText = Strings.LBL_NAME;
             this.clmNumber.HeaderText = Strings.LBL_NUMBER;
             this.clmIsCompany.HeaderText = Strings.LBL_IS_COMPANY;
@@ -76,6 +80,11 @@ namespace Minotra.Forms.Pages
             this.clmFax.HeaderText = Strings.LBL_FAX;
             this.clmEmail.HeaderText = Strings.LBL_EMAIL;
             this.clmDiscountFormated.HeaderText = Strings.LBL_DISCOUNT;
+            this.clmShortInfo.HeaderText = Strings.LBL_INFO;
+            this.clmCreatedByFormated.HeaderText = Strings.LBL_CREATED_BY;
+            this.clmModifiedByFormated.HeaderText = Strings.LBL_MODIFIED_BY;
+            this.clmCreatedFormated.HeaderText = Strings.LBL_CREATED;
+            this.clmModifiedFormated.HeaderText = Strings.LBL_MODIFIED;
 
             this.menuSort.Text = Strings.LBL_SORT;
             this.menuColumns.Text = Strings.LBL_COLUMNS;

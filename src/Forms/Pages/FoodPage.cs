@@ -154,12 +154,17 @@ namespace Minotra.Forms.Pages
             dgFoods.AutoGenerateColumns = false;
             // One handler serves all three grids, so the striping is the same on each.
             dgFoods.CellFormatting += DataGrid_CellFormatting;
+            // The sort direction is kept in the header glyph, which Mono resets on every header click
+            // of an automatically sorted column.
+            foreach (DataGridViewColumn column in dgFoods.Columns) column.SortMode = DataGridViewColumnSortMode.Programmatic;
 
             dgDrinks.AutoGenerateColumns = false;
             dgDrinks.CellFormatting += DataGrid_CellFormatting;
+            foreach (DataGridViewColumn column in dgDrinks.Columns) column.SortMode = DataGridViewColumnSortMode.Programmatic;
 
             dgIngredients.AutoGenerateColumns = false;
             dgIngredients.CellFormatting += DataGrid_CellFormatting;
+            foreach (DataGridViewColumn column in dgIngredients.Columns) column.SortMode = DataGridViewColumnSortMode.Programmatic;
 
             this.InitializeControls();
         }
@@ -341,9 +346,9 @@ namespace Minotra.Forms.Pages
             // On the worker thread this posts the same method to the UI thread and returns. Invoke
             // blocks the worker until the UI run is finished. The second pass sees InvokeRequired
             // false and does the real work.
-            if (dgFoods.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                dgFoods.Invoke(new LoadFoodsAsyncFinished(LoadFoodsAsyncFinish));
+                this.Invoke(new LoadFoodsAsyncFinished(LoadFoodsAsyncFinish));
                 return;
             }
 
@@ -603,9 +608,9 @@ namespace Minotra.Forms.Pages
 
         private void DeleteFoodAsyncFinish()
         {
-            if (pbFoodsLoading.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                pbFoodsLoading.Invoke(new DeleteFoodAsyncFinished(DeleteFoodAsyncFinish));
+                this.Invoke(new DeleteFoodAsyncFinished(DeleteFoodAsyncFinish));
                 return;
             }
 
@@ -659,9 +664,9 @@ namespace Minotra.Forms.Pages
 
         private void LoadDrinksAsyncFinish()
         {
-            if (dgDrinks.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                dgDrinks.Invoke(new LoadDrinksAsyncFinished(LoadDrinksAsyncFinish));
+                this.Invoke(new LoadDrinksAsyncFinished(LoadDrinksAsyncFinish));
                 return;
             }
 
@@ -889,9 +894,9 @@ namespace Minotra.Forms.Pages
 
         private void DeleteDrinkAsyncFinish()
         {
-            if (pbDrinksLoading.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                pbDrinksLoading.Invoke(new DeleteDrinkAsyncFinished(DeleteDrinkAsyncFinish));
+                this.Invoke(new DeleteDrinkAsyncFinished(DeleteDrinkAsyncFinish));
                 return;
             }
 
@@ -941,9 +946,9 @@ namespace Minotra.Forms.Pages
 
         private void LoadIngredientsAsyncFinish()
         {
-            if (dgIngredients.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                dgIngredients.Invoke(new LoadIngredientsAsyncFinished(LoadIngredientsAsyncFinish));
+                this.Invoke(new LoadIngredientsAsyncFinished(LoadIngredientsAsyncFinish));
                 return;
             }
 
@@ -1168,9 +1173,9 @@ namespace Minotra.Forms.Pages
 
         private void DeleteIngredientAsyncFinish()
         {
-            if (pbIngredientsLoading.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                pbIngredientsLoading.Invoke(new DeleteIngredientAsyncFinished(DeleteIngredientAsyncFinish));
+                this.Invoke(new DeleteIngredientAsyncFinished(DeleteIngredientAsyncFinish));
                 return;
             }
 

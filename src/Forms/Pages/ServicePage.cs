@@ -514,7 +514,7 @@ namespace Minotra.Forms.Pages
             searchText = searchText.TrimStart(new char[] { Char.Parse("#") });
             foundServices = mServices.Where(m =>
                         (!string.IsNullOrEmpty(m.OrderNumber)
-                        && m.OrderNumber.ToString().Contains(searchText)))
+                        && m.OrderNumber.ToLower().Contains(searchText)))
                       .ToList();
 
           }

@@ -236,7 +236,8 @@ namespace Minotra.Forms.Dialogs.Order
 			this.txtCustomerMobile.Text = this.mOrder.CustomerMobile;
 			this.txtCustomerDiscount.Text = (this.mOrder.CustomerDiscount.HasValue ? this.mOrder.CustomerDiscount.Value.ToString() : "");
 			this.InitializeLanguage();
-			this.LoadObjects();
+			// The load hands back through Invoke, so it starts once the form has its window.
+			this.Shown += (s, e) => this.LoadObjects();
 		}
 
 		private void InitializeLanguage()

@@ -9,8 +9,8 @@ namespace Minotra.Forms.Dialogs.Employee.WorkingHours
 {
     /// <summary>
     /// Edits one working hour of an employee, or a new one when the given row has no id. OK
-    /// refuses a duplicate (same weekday, start and end) and otherwise stores it through
-    /// WorkingHourController.
+    /// refuses an empty start or end and a duplicate (same weekday, start and end) and otherwise
+    /// stores it through WorkingHourController.
     /// </summary>
     public class Edit : Dialog
     {
@@ -37,6 +37,16 @@ namespace Minotra.Forms.Dialogs.Employee.WorkingHours
 
         protected internal override async Task OnOK()
         {
+            if (TextOrNull(txtStart) == null)
+            {
+                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_START), txtStart);
+                return;
+            }
+            if (TextOrNull(txtEnd) == null)
+            {
+                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_END), txtEnd);
+                return;
+            }
             var workingHour = new Models.WorkingHour
             {
                 Id = mWorkingHour.Id,
