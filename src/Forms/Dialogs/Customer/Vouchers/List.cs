@@ -17,18 +17,7 @@ namespace Minotra.Forms.Dialogs.Customer.Vouchers
         private readonly CustomerController mCustomerController = new CustomerController(Program.Config.DatabasePath);
         private readonly VoucherController mVoucherController = new VoucherController(Program.Config.DatabasePath);
 
-        private readonly DataGridView dataGrid = new DataGridView
-        {
-            AutoGenerateColumns = false,
-            ReadOnly = true,
-            MultiSelect = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            RowHeadersVisible = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-            BackgroundColor = System.Drawing.Color.White
-        };
+        private readonly DataGridView dataGrid = NewGrid();
         private readonly TextBox txtValue;
         private readonly DateTimePicker dtStart;
         private readonly DateTimePicker dtEnd;
