@@ -129,6 +129,14 @@ namespace Minotra.Forms.Dialogs
         }
 
         /// <summary>
+        /// Asks in the status line to fill in the field, which is named after its label.
+        /// </summary>
+        protected void ShowEmpty(Control field)
+        {
+            ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", field.Name), field);
+        }
+
+        /// <summary>
         /// Adds a labelled input in a pink field panel below the previous one and returns it. The
         /// input is named after its label.
         /// </summary>

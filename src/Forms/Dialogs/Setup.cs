@@ -61,15 +61,15 @@ namespace Minotra.Forms.Dialogs
             int.TryParse(txtVoucherLength.Text, out int voucherLength);
             if (empty != null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", empty.Name), empty);
+                ShowEmpty(empty);
             }
             else if (zip <= 0)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", txtZip.Name), txtZip);
+                ShowEmpty(txtZip);
             }
             else if (taxPercent <= 0)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", txtTaxPercent.Name), txtTaxPercent);
+                ShowEmpty(txtTaxPercent);
             }
             else if (txtUsername.Text.Length < mPizzeria.MinUsernameLength)
             {

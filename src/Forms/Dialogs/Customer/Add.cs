@@ -64,7 +64,7 @@ namespace Minotra.Forms.Dialogs.Customer
         {
             if (TextOrNull(txtName) == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_NAME), txtName);
+                ShowEmpty(txtName);
                 return false;
             }
 

@@ -72,12 +72,12 @@ namespace Minotra.Forms.Dialogs.Employee
         {
             if (TextOrNull(txtFirstname) == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_FIRSTNAME), txtFirstname);
+                ShowEmpty(txtFirstname);
                 return;
             }
             if (TextOrNull(txtLastname) == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_LASTNAME), txtLastname);
+                ShowEmpty(txtLastname);
                 return;
             }
             int.TryParse(txtZip.Text, out int zip);

@@ -58,7 +58,7 @@ namespace Minotra.Forms.Dialogs.Menu
             double? price = NumberOrNull(txtPrice);
             if (mItem.Id == 0 && cbItem.SelectedItem == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", cbItem.Name), cbItem);
+                ShowEmpty(cbItem);
                 return;
             }
             string orderNumber = mItem.Id == 0 ? TextOrNull(txtOrderNumber) : null;
@@ -69,7 +69,7 @@ namespace Minotra.Forms.Dialogs.Menu
             }
             if (!price.HasValue)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_PRICE), txtPrice);
+                ShowEmpty(txtPrice);
                 return;
             }
             if (mItem.Id > 0)
@@ -79,7 +79,8 @@ namespace Minotra.Forms.Dialogs.Menu
                 DialogResult = DialogResult.OK;
                 return;
             }
-            int? sizeId = ((Models.Size)cbSize.SelectedItem).Id > 0 ? ((Models.Size)cbSize.SelectedItem).Id : (int?)null;
+            var size = (Models.Size)cbSize.SelectedItem;
+            int? sizeId = size.Id > 0 ? size.Id : (int?)null;
             int id;
             switch (mItem.ItemType)
             {

@@ -90,7 +90,7 @@ namespace Minotra.Forms.Dialogs.Customer.Vouchers
             double? value = NumberOrNull(txtValue);
             if (!value.HasValue)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_AMOUNT), txtValue);
+                ShowEmpty(txtValue);
                 return;
             }
 

@@ -39,12 +39,12 @@ namespace Minotra.Forms.Dialogs.Employee.WorkingHours
         {
             if (TextOrNull(txtStart) == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_START), txtStart);
+                ShowEmpty(txtStart);
                 return;
             }
             if (TextOrNull(txtEnd) == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_END), txtEnd);
+                ShowEmpty(txtEnd);
                 return;
             }
             var workingHour = new Models.WorkingHour

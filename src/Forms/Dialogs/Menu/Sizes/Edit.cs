@@ -34,7 +34,7 @@ namespace Minotra.Forms.Dialogs.Menu.Sizes
             string name = TextOrNull(txtName);
             if (name == null)
             {
-                ShowError(Strings.ERROR_FIELD_EMPTY.Replace("{FIELD}", Strings.LBL_NAME), txtName);
+                ShowEmpty(txtName);
                 return;
             }
             if (mSize.Id > 0 ? await mSizeController.SizeExistsExcludedSizeId(name, mSize.Id) : await mSizeController.SizeExists(name))
