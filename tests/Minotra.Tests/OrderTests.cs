@@ -248,5 +248,32 @@ namespace Minotra.Tests
                 Assert.StartsWith("9.90", All<Label>(add, "price")[0].Text);
             }
         }
+
+        [Fact]
+        public void EntriesWithoutOrderNumberAreSkippedByTheNumberSearchAndBoundByTitle()
+        {
+            Customer customer = NewCustomer(null);
+            var service = Run(new ServiceController(Db).Create(new Service { Name = "Delivery fee", Price = 2 }));
+            var category = Run(new CategoryController(Db).Create(new Category { Name = "Pizza" }));
+            var food = Run(new FoodController(Db).CreateFood(new Food { Name = "Salami", CategoryId = category.Id }));
+            Models.Menu menu = Run(new MenuController(Db).Create(new Models.Menu { Name = "Card", IsMain = true }));
+            var salami = Run(new MenuController(Db).CreateMenuFood(new MenuFood { MenuId = menu.Id, FoodId = food.Id, Price = 7, OrderNumber = "1" }));
+
+            using (var add = OpenAdd(customer))
+            {
+                Enter(add, 0, "1", 1);
+                Assert.Equal("Salami", All<TextBox>(add, "title")[0].Text);
+                Named<Forms.Controls.Orders>(add, "Orders").AddRow();
+                Type(All<TextBox>(add, "title")[1], "Deliv");
+                All<ListBox>(add, "titleSuggests")[1].SelectedIndex = 0;
+                Assert.Equal("", All<TextBox>(add, "orderNumber")[1].Text);
+                Run(add.OnOK());
+            }
+
+            Models.Order order = Run(new OrderController(Db).Orders()).Single();
+            Assert.Equal(9, order.TotalPrice, 2);
+            Assert.Equal((salami.Id, "1"), order.Items.Where(m => m.ItemType == Models.OrderItem.ItemTypes.FOOD).Select(m => (m.MenuFoodId.Value, m.MenuFoodOrderNumber)).Single());
+            Assert.Equal((service.Id, (string)null), order.Items.Where(m => m.ItemType == Models.OrderItem.ItemTypes.SERVICE).Select(m => (m.ServiceId.Value, m.ServiceOrderNumber)).Single());
+        }
     }
 }

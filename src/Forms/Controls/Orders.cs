@@ -271,7 +271,7 @@ namespace Minotra.Forms.Controls
 
           if (orderItem != null)
           {
-            orderNumber.Text = orderItem.Number.ToString();
+            orderNumber.Text = orderItem.Number;
             orderNumber.Tag = orderItem;
 
             title.Text = orderItem.Title;
@@ -297,9 +297,9 @@ namespace Minotra.Forms.Controls
 
          if (!string.IsNullOrEmpty(orderNumber.Text) && mOrderItems != null && mOrderItems.Count > 0)
          {
-           // The order number must match whole, ignoring case. A partial number gives no
-           // suggestion.
-           OrderItem orderItem = mOrderItems.FirstOrDefault(m => m.Number.ToString().ToLower() == orderNumber.Text.ToLower());
+           // The order number must match whole, ignoring case, and entries without one never
+           // match. A partial number gives no suggestion.
+           OrderItem orderItem = mOrderItems.FirstOrDefault(m => m.Number?.ToLower() == orderNumber.Text.ToLower());
 
            if (orderItem != null)
            {
@@ -308,9 +308,9 @@ namespace Minotra.Forms.Controls
              orderNumberSuggests.DisplayMember = "Number";
              orderNumberSuggests.Visible = true;
 
-             if (orderNumber.Text.ToLower() == orderItem.Number.ToString().ToLower())
+             if (orderNumber.Text.ToLower() == orderItem.Number.ToLower())
              {
-               orderNumber.Text = orderItem.Number.ToString();
+               orderNumber.Text = orderItem.Number;
                orderNumber.Tag = orderItem;
 
                title.Text = orderItem.Title;
@@ -332,7 +332,7 @@ namespace Minotra.Forms.Controls
         {
           OrderItem orderItem = (OrderItem)orderNumberSuggests.SelectedItem;
 
-          orderNumber.Text = orderItem.Number.ToString();
+          orderNumber.Text = orderItem.Number;
           orderNumber.Tag = orderItem;
 
           title.Text = orderItem.Title;
@@ -370,7 +370,7 @@ namespace Minotra.Forms.Controls
             // list.
             if (title.Text.ToLower() == orderItem.Title.ToLower())
             {
-              orderNumber.Text = orderItem.Number.ToString();
+              orderNumber.Text = orderItem.Number;
               orderNumber.Tag = orderItem;
 
               title.Text = orderItem.Title;
@@ -391,7 +391,7 @@ namespace Minotra.Forms.Controls
         {
           OrderItem orderItem = (OrderItem)titleSuggests.SelectedItem;
 
-          orderNumber.Text = orderItem.Number.ToString();
+          orderNumber.Text = orderItem.Number;
           orderNumber.Tag = orderItem;
 
           title.Text = orderItem.Title;
