@@ -144,12 +144,10 @@ namespace Minotra.Tests
             form.Controls.Add(page);
             form.Show();
             page.Initialize();
-            for (var end = DateTime.Now.AddSeconds(10); count.Text != "3" && DateTime.Now < end;)
-                Application.DoEvents();
+            Until(() => count.Text == "3");
             Func<string, string> shown = text =>
             {
-                search.Text = text;
-                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.A) });
+                Type(search, text, Keys.A);
                 return grid.DataSource == null ? "" : string.Join(",", ((List<Customer>)grid.DataSource).Select(m => m.Name));
             };
 

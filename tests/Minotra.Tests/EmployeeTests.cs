@@ -5,7 +5,6 @@ using Minotra.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -172,11 +171,9 @@ namespace Minotra.Tests
             var page = new Forms.Pages.EmployeePage();
             page.Initialize();
             var grid = (DataGridView)page.Controls.Find("dataGrid", true)[0];
-            for (int i = 0; i < 100 && grid.DataSource == null; i++)
-                System.Threading.Thread.Sleep(50);
+            Until(() => grid.DataSource != null);
             var box = (TextBox)page.Controls.Find("txtSearch", true)[0];
-            box.Text = search;
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.None) });
+            Type(box, search, Keys.None);
 
             var shown = (List<Models.Employee>)grid.DataSource;
             Assert.Equal(expected, shown == null ? "" : string.Join(",", shown.Select(m => m.Firstname).OrderBy(m => m)));

@@ -1,6 +1,7 @@
 using Minotra.Core.Database.Contexts;
 using Minotra.Core.Database.Controllers;
 using Minotra.Core.Utility;
+using Minotra.Forms.Dialogs;
 using Minotra.Models;
 using System;
 using System.IO;
@@ -57,6 +58,34 @@ namespace Minotra.Tests
         /// The input of a dialog field, found by its label.
         /// </summary>
         protected static T Field<T>(Control form, string label) where T : Control => (T)form.Controls.Find(label, true)[0];
+
+        /// <summary>
+        /// Pumps the window messages until the condition holds, as the program's message loop does.
+        /// </summary>
+        protected static void Until(Func<bool> done)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed.TotalSeconds < 20, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        protected static void Raise(Control control, string method, EventArgs e) =>
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+
+        /// <summary>
+        /// Types the text into the box as a user does, ending with the key.
+        /// </summary>
+        protected static void Type(TextBox box, string text, Keys key = Keys.D0)
+        {
+            box.Text = text;
+            Raise(box, "OnKeyUp", new KeyEventArgs(key));
+        }
+
+        protected static string Status(Dialog dialog) => ((Label)typeof(Dialog).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text;
 
         protected static T Run<T>(System.Threading.Tasks.Task<T> task) => task.GetAwaiter().GetResult();
 

@@ -4,7 +4,6 @@ using Minotra.Languages;
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using Models = Minotra.Models;
@@ -178,8 +177,7 @@ namespace Minotra.Tests
                 var dlg = new Forms.Dialogs.Food.Category.Edit(new Models.Category());
                 Field<TextBox>(dlg, "txtName").Text = name;
                 typeof(Forms.Dialogs.Food.Category.Edit).GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
-                for (int i = 0; i < 100 && dlg.DialogResult != DialogResult.OK && !Shows(dlg, Strings.ERROR_CATEGORY_EIXSTS); i++)
-                    Thread.Sleep(50);
+                Until(() => dlg.DialogResult == DialogResult.OK || Shows(dlg, Strings.ERROR_CATEGORY_EIXSTS));
                 return dlg;
             }
 

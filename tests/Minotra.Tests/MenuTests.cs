@@ -1,10 +1,8 @@
 using Minotra.Core.Database.Controllers;
-using Minotra.Forms.Dialogs;
 using Minotra.Languages;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Models = Minotra.Models;
@@ -16,8 +14,6 @@ namespace Minotra.Tests
         private Models.Food Food(string name) => Run(new FoodController(Db).CreateFood(new Models.Food { Name = name, CategoryId = Run(new CategoryController(Db).Create(new Models.Category { Name = "Pizza" })).Id }));
 
         private Models.Menu Menu(string name) => Run(new MenuController(Db).Create(new Models.Menu { Name = name }));
-
-        private static string Status(Dialog dialog) => ((Label)typeof(Dialog).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text;
 
         /// <summary>
         /// Answers the next dialog of the type that the page shows, as a user would, while the page

@@ -1,14 +1,10 @@
 using Minotra.Core.Database.Contexts;
 using Minotra.Core.Database.Controllers;
-using Minotra.Forms.Dialogs;
 using Minotra.Languages;
 using Minotra.Models;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,37 +26,9 @@ namespace Minotra.Tests
         private Models.Menu NewMenu(string name, string orderNumber, double price) =>
             Run(new MenuController(Db).Create(new Models.Menu { Name = name, OrderNumber = orderNumber, Price = price }));
 
-        /// <summary>
-        /// Pumps the window messages until the condition holds, as the program's message loop does.
-        /// </summary>
-        private static void Until(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed.TotalSeconds < 20, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        private static void Raise(Control control, string method, EventArgs e) =>
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-
         private static T[] All<T>(Control form, string name) where T : Control => form.Controls.Find(name, true).Cast<T>().ToArray();
 
         private static T Named<T>(Control form, string name) where T : Control => All<T>(form, name)[0];
-
-        /// <summary>
-        /// Types the text into the box as a user does, ending with the key.
-        /// </summary>
-        private static void Type(TextBox box, string text, Keys key = Keys.D0)
-        {
-            box.Text = text;
-            Raise(box, "OnKeyUp", new KeyEventArgs(key));
-        }
-
-        private static string Status(Dialog dialog) => ((Label)typeof(Dialog).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text;
 
         /// <summary>
         /// A shown new-order dialog whose Orders control has loaded its catalogue.

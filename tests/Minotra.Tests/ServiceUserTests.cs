@@ -4,7 +4,6 @@ using Minotra.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -87,11 +86,9 @@ namespace Minotra.Tests
             form.Controls.Add(page);
             form.Show();
             page.Initialize();
-            for (var end = DateTime.Now.AddSeconds(10); count.Text != "3" && DateTime.Now < end;)
-                Application.DoEvents();
+            Until(() => count.Text == "3");
 
-            search.Text = "#S1";
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.D1) });
+            Type(search, "#S1", Keys.D1);
             Assert.Equal("Delivery,Gift wrap", grid.DataSource == null ? "" : string.Join(",", ((List<Service>)grid.DataSource).Select(m => m.Name)));
             form.Close();
         }
