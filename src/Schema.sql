@@ -186,7 +186,6 @@ CREATE TABLE "FoodSubstance" (
     "SubstanceId" INTEGER NOT NULL REFERENCES Substance(Id),
     "Amount" FLOAT,
     "UnitId" INTEGER REFERENCES Unit(Id),
-    "Drink_Id" INTEGER REFERENCES Drink(Id),
     "CreatedBy" INTEGER REFERENCES "User"("Id"),
     "ModifiedBy" INTEGER REFERENCES "User"("Id"),
     "Created" DATETIME NOT NULL,

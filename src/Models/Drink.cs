@@ -17,7 +17,7 @@ namespace Minotra.Models {
         public int CategoryId { get; set; }
         public virtual Category Category { get; set; }
 
-        public ICollection<FoodSubstance> Substances { get; set; }
+        public ICollection<DrinkSubstance> Substances { get; set; }
 
         #region NOT MAPPED
         /// <summary>

@@ -225,12 +225,10 @@ namespace Minotra.Models
         {
             get
             {
-                // Fixed file name: once the file exists it is returned as is and never rewritten
-                // from Logo.
+                // Fixed file name, rewritten from Logo on each call so a replaced logo is shown.
                 string path = Program.Config.ImagesPath + Path.DirectorySeparatorChar + "logo.png";
-                // Writes the stored logo to disk once, for the report, which uses a file path, not
-                // bytes.
-                if (!File.Exists(path) && Logo != null && Logo.Length > 0)
+                // Writes the stored logo to disk for the report, which uses a file path, not bytes.
+                if (Logo != null && Logo.Length > 0)
                 {
                     // A failed write is logged only; the getter then returns null instead of
                     // throwing.

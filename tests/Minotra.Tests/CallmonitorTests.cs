@@ -18,13 +18,15 @@ namespace Minotra.Tests
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            Program.Pizzeria.FritzboxIp = "127.0.0.1";
-            Program.Pizzeria.FritzboxPort = port;
             var numbers = new BlockingCollection<string>();
             var service = new Service(new FritzboxParameters { Ip = "127.0.0.1", Port = port });
             service.OnIncomingCall += (s, e) => numbers.Add(e.Number);
+            var errors = new BlockingCollection<OnExceptionArgs>();
+            service.OnException += (s, e) => errors.Add(e);
+            var accept = listener.AcceptTcpClientAsync();
             service.Start();
-            using (var router = listener.AcceptTcpClient())
+            Assert.True(accept.Wait(3000));
+            using (var router = accept.Result)
             {
                 foreach (string line in new[] { "15.12.26 10:00:00;CALL;0;1;0301111;0309999;SIP0;", "15.12.26 10:00:01;RING;1;0301234;0309999;SIP0;", "15.12.26 10:00:02;RING;2;0305555;0309999;" })
                 {
@@ -35,8 +37,12 @@ namespace Minotra.Tests
                 Assert.True(numbers.TryTake(out string number, 3000));
                 Assert.Equal("0301234", number);
                 Assert.False(numbers.TryTake(out number, 500));
-                service.Stop();
             }
+            // The router dropping the connection is reported, and Start connects again.
+            Assert.True(errors.TryTake(out _, 3000));
+            var again = listener.AcceptTcpClientAsync();
+            Until(() => { service.Start(); return again.Wait(100); });
+            service.Stop();
             listener.Stop();
         }
 

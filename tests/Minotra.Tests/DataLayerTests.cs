@@ -4,6 +4,7 @@ using Minotra.Core.Security.MD5;
 using Minotra.Models;
 using System;
 using System.Data.Entity;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -44,6 +45,12 @@ namespace Minotra.Tests
             pizzeria.Name = "Second";
             Assert.Equal(0, Run(new PizzeriaController(Db).Create(pizzeria)).Id);
             Assert.Equal("Test", Run(new PizzeriaController(Db).Pizzeria()).Name);
+
+            // The report's logo file follows a replaced logo.
+            Program.Pizzeria.Logo = new byte[] { 1 };
+            Assert.Equal(new byte[] { 1 }, File.ReadAllBytes(Program.Pizzeria.LogoAsFilePath));
+            Program.Pizzeria.Logo = new byte[] { 2 };
+            Assert.Equal(new byte[] { 2 }, File.ReadAllBytes(Program.Pizzeria.LogoAsFilePath));
         }
 
         [Fact]
@@ -136,6 +143,7 @@ namespace Minotra.Tests
             Assert.True(Run(new CategoryController(Db).InUse(category.Id)));
             Assert.False(Run(new CategoryController(Db).Delete(category.Id)));
             Assert.True(Run(new SubstanceController(Db).InUse(substance.Id)));
+            Assert.True(Run(new IngredientController(Db).DeleteFoodIngredients(food.Id)));
 
             Assert.True(Run(new FoodController(Db).DeleteFood(food.Id)));
             Assert.Empty(Run(new IngredientController(Db).FoodIngredients(food.Id)));

@@ -1,7 +1,9 @@
+using Minotra.Core.Database.Contexts;
 using Minotra.Core.Database.Controllers;
 using Minotra.Forms.Dialogs;
 using Minotra.Languages;
 using System;
+using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -126,6 +128,8 @@ namespace Minotra.Tests
             Assert.Equal(DialogResult.OK, add.DialogResult);
             var drink = Run(new DrinkController(Db).Drinks()).Single();
             Assert.Equal(new[] { "Caffeine", "Sugar" }, Run(new FoodController(Db).DrinkSubstances(drink.Id)).Select(m => m.Name));
+            using (var db = new DatabaseContext(Db))
+                Assert.Equal(2, db.Drinks.Include(m => m.Substances).Single().Substances.Count);
 
             var twice = new Forms.Dialogs.Drink.Add();
             Field<TextBox>(twice, Strings.LBL_NAME).Text = "COLA";

@@ -198,6 +198,21 @@ namespace Minotra.Tests
         }
 
         [Fact]
+        public void SaveTaxesTheItemsTotalAndLeavesAnOrderNoLongerStoredAlone()
+        {
+            NewMenu("Family", "M1", 20);
+            int id = Run(new OrderController(Db).Create(NewOrder(20))).Id;
+            Models.Order order = Run(new OrderController(Db).Orders()).Single();
+            order.Items.Single().TotalPrice = 30;
+            Run(new OrderController(Db).Save(order));
+            Assert.Equal((30.0, 3.0), Run(new OrderController(Db).Orders()).Select(m => (m.TotalPrice, m.Tax)).Single());
+
+            order.Id = id + 1;
+            Run(new OrderController(Db).Save(order));
+            Assert.Single(Run(new OrderController(Db).Orders()).Single().Items);
+        }
+
+        [Fact]
         public void MenuAddedThroughMenuAddIsOrderable()
         {
             using (var menuAdd = new Forms.Dialogs.Menu.Add())

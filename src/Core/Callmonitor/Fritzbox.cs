@@ -82,9 +82,12 @@ namespace Minotra.Core.Callmonitor
                 string data = string.Empty;
                 while (mClient.Connected)
                 {
-                    if (mStream.DataAvailable)
+                    // Readable without data means the router closed the connection.
+                    if (mStream.DataAvailable || mClient.Client.Poll(0, SelectMode.SelectRead))
                     {
                         data = reader.ReadLine();
+                        if (data == null)
+                            throw new EndOfStreamException();
                         if (data != "")
                         {
                             string[] Parts = data.Split(new string[] { ";" }, StringSplitOptions.None);
@@ -109,6 +112,7 @@ namespace Minotra.Core.Callmonitor
             }
             finally
             {
+                mClient?.Close();
                 mRunning = false;
             }
         }

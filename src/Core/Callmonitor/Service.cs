@@ -18,7 +18,7 @@ namespace Minotra.Core.Callmonitor
         {
             if(fritzbox != null && fritzbox.Ip != null && fritzbox.Port > 0)
             {
-                mFritzbox = new Fritzbox(Program.Pizzeria.FritzboxIp, Program.Pizzeria.FritzboxPort);
+                mFritzbox = new Fritzbox(fritzbox.Ip, fritzbox.Port);
                 mFritzbox.OnException += MFritzbox_OnException;
                 mFritzbox.OnIncomingCall += MFritzbox_OnIncomingCall;
             }

@@ -586,6 +586,7 @@ namespace Minotra.Core.Database.Controllers
                 {
                     Database.FoodSubstances.RemoveRange(del);
                     await Database.SaveChangesAsync();
+                    return true;
                 }
             }
             return false;
@@ -603,6 +604,7 @@ namespace Minotra.Core.Database.Controllers
                 {
                     Database.DrinkSubstances.RemoveRange(del);
                     await Database.SaveChangesAsync();
+                    return true;
                 }
             }
             return false;

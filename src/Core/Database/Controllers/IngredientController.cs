@@ -168,6 +168,7 @@ namespace Minotra.Core.Database.Controllers
                         Database.FoodIngredients.Remove(dbFoodIngredient);
                     }
                     await Database.SaveChangesAsync();
+                    return true;
                 }
             }
 

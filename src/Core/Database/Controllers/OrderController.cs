@@ -73,7 +73,7 @@ namespace Minotra.Core.Database.Controllers
                     dbOrder.ModifiedBy = Program.User.Id;
                     dbOrder.TotalPrice = order.Items.Sum(m => m.TotalPrice);
                     dbOrder.TaxPercent = order.TaxPercent;
-                    dbOrder.Tax = (order.TotalPrice * order.TaxPercent) / 100;
+                    dbOrder.Tax = (dbOrder.TotalPrice * dbOrder.TaxPercent) / 100;
 
                     // A voucher can be attached only once; an order that already carries one keeps
                     // it unchanged.
@@ -102,12 +102,12 @@ namespace Minotra.Core.Database.Controllers
                 }
                 // Items are replaced wholesale: old rows are deleted and each new item is added as
                 // a fresh copy so stale ids on the incoming items are not reused.
-                var removingItems = await Database.OrderItems.Where(m => m.OrderId == dbOrder.Id).ToListAsync();
+                var removingItems = await Database.OrderItems.Where(m => m.OrderId == order.Id).ToListAsync();
                 if (removingItems != null && removingItems.Count > 0)
                 {
                     Database.OrderItems.RemoveRange(removingItems);
                 }
-                if (order.Items != null && order.Items.Count > 0)
+                if (dbOrder != null && order.Items != null && order.Items.Count > 0)
                 {
                     foreach (var item in order.Items)
                     {
