@@ -164,7 +164,9 @@ namespace Minotra.Forms.Pages
                     this.dataGrid.DataSource = this.mCustomers;
                     this.lblCustomerCount.Text = this.mCustomers.Count.ToString();
 
-                    if (this.SelectedId > 0)
+                    // With every column hidden no cell can be selected, so the selection is not
+                    // restored.
+                    if (this.SelectedId > 0 && this.dataGrid.Columns.Cast<DataGridViewColumn>().Any(m => m.Visible))
                     {
                         // The index is valid as a grid row index only because the grid was just
                         // bound to mCustomers itself, so row order equals list order.
@@ -283,6 +285,8 @@ namespace Minotra.Forms.Pages
                         this.dataGrid.DataSource = customers.OrderBy(m => m.GetType().GetProperty(propertyName).GetValue(m)).ToList();
                         this.dataGrid.Columns["clm" + propertyName].HeaderCell.SortGlyphDirection = SortOrder.Ascending;
                     }
+                    // Other columns lose their arrows; sorting one again starts ascending.
+                    foreach (DataGridViewColumn column in this.dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Name != "clm" + propertyName)) column.HeaderCell.SortGlyphDirection = SortOrder.None;
 
 
                     if (this.menuSort.HasDropDownItems)
@@ -361,11 +365,12 @@ namespace Minotra.Forms.Pages
 
         /// <summary>
         /// The constructor loads no data, so this must be called to fill the grid. It also
-        /// reapplies the language strings.
+        /// reapplies the language strings and rebuilds the sort menu from them.
         /// </summary>
         public void Initialize()
         {
             this.InitializeLanguage();
+            this.FillMenuSort();
             this.LoadCustomers();
         }
 
@@ -396,6 +401,7 @@ namespace Minotra.Forms.Pages
                     this.LoadCustomers();
                 }
             }
+            add.Dispose();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
@@ -411,6 +417,7 @@ namespace Minotra.Forms.Pages
                         this.LoadCustomers();
                     }
                 }
+                editCustomer.Dispose();
             }
             else
             {
@@ -640,6 +647,7 @@ namespace Minotra.Forms.Pages
 
             Reports.Viewer viewer = new Reports.Viewer(Strings.LBL_CUSOMERS, "Minotra.Reports.Customers.List.rdlc", parameters, sources, true, 80);
             viewer.ShowDialog();
+            viewer.Dispose();
         }
 
 

@@ -155,7 +155,9 @@ namespace Minotra.Forms.Pages
             {
                 this.lblEmployeeCount.Text = this.mEmployees.Count.ToString();
                 this.dataGrid.DataSource = this.mEmployees;
-                if (this.SelectedId > 0)
+                // With every column hidden no cell can be selected, so the selection is not
+                // restored.
+                if (this.SelectedId > 0 && this.dataGrid.Columns.Cast<DataGridViewColumn>().Any(m => m.Visible))
                 {
                     // The grid is bound to mEmployees itself, so a list index is also a row index.
                     // After a delete the remembered id is gone, FindIndex returns -1, and the
@@ -246,9 +248,9 @@ namespace Minotra.Forms.Pages
                 if (!string.IsNullOrWhiteSpace(propertyName) && tmpEmployees != null && tmpEmployees.Count > 0 && tmpEmployees[0].GetType().GetProperty(propertyName) != null)
                 {
 
-                    // Each call flips the direction. A column not sorted yet starts ascending. The
-                    // result is a new list, so mEmployees keeps its load order and clearing the
-                    // search shows that order again.
+                    // Each call flips the direction of the sorted column. Any other column starts
+                    // ascending. The result is a new list, so mEmployees keeps its load order and
+                    // clearing the search shows that order again.
                     if (this.dataGrid.Columns["clm" + propertyName].HeaderCell.SortGlyphDirection == SortOrder.Ascending)
                     {
                         this.dataGrid.DataSource = tmpEmployees.OrderByDescending(m => m.GetType().GetProperty(propertyName).GetValue(m, null)).ToList();
@@ -259,6 +261,8 @@ namespace Minotra.Forms.Pages
                         this.dataGrid.DataSource = tmpEmployees.OrderBy(m => m.GetType().GetProperty(propertyName).GetValue(m, null)).ToList();
                         this.dataGrid.Columns["clm" + propertyName].HeaderCell.SortGlyphDirection = SortOrder.Ascending;
                     }
+                    // Other columns lose their arrows; sorting one again starts ascending.
+                    foreach (DataGridViewColumn column in this.dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Name != "clm" + propertyName)) column.HeaderCell.SortGlyphDirection = SortOrder.None;
                     if(this.menuSort.HasDropDownItems)
                     {
                         foreach(ToolStripMenuItem item in this.menuSort.DropDownItems)
@@ -328,12 +332,13 @@ namespace Minotra.Forms.Pages
         }
 
         /// <summary>
-        /// Reapplies the strings, which the constructor already set once, then reloads. The grid is
-        /// empty until this is called.
+        /// Reapplies the strings, which the constructor already set once, rebuilds the sort menu
+        /// from them, then reloads. The grid is empty until this is called.
         /// </summary>
         public void Initialize()
         {
             this.InitializeLanguage();
+            this.FillMenuSort();
             this.LoadEmployees();
         }
 
@@ -359,6 +364,7 @@ namespace Minotra.Forms.Pages
                     this.LoadEmployees();
                 }
             }
+            addEmployee.Dispose();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
@@ -375,6 +381,7 @@ namespace Minotra.Forms.Pages
                         this.LoadEmployees();
                     }
                 }
+                edit.Dispose();
             }
             else
             {
@@ -629,6 +636,7 @@ namespace Minotra.Forms.Pages
             dataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("dsEmployees", tmpEmployees));
             Viewer viewer = new Viewer(Strings.LBL_EMPLOYEES, "Minotra.Reports.Employees.List.rdlc", pars, dataSources, true, 80);
             viewer.ShowDialog();
+            viewer.Dispose();
         }
     }
 }

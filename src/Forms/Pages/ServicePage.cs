@@ -161,7 +161,9 @@ namespace Minotra.Forms.Pages
         lblCountServices.Text = mServices.Count.ToString();
       }
 
-      if (this.SelectedId > 0 && dataGrid.Rows.Count > 0)
+      // With every column hidden no cell can be selected, so the selection is not restored.
+      if (this.SelectedId > 0 && dataGrid.Rows.Count > 0
+          && dataGrid.Columns.Cast<DataGridViewColumn>().Any(m => m.Visible))
       {
         // The list index equals the grid row index only because the grid was just bound to
         // mServices itself, not to a filtered or sorted copy.
@@ -245,7 +247,8 @@ namespace Minotra.Forms.Pages
             && services[0].GetType().GetProperty(propertyName) != null)
         {
           // The header glyph holds the current direction. Any state other than Ascending,
-          // including None on the first click, sorts ascending; the next click sorts descending.
+          // including None on the first click or after another column was sorted, sorts
+          // ascending; the next click sorts descending.
           if (dataGrid.Columns["clm" + propertyName].HeaderCell.SortGlyphDirection
               == SortOrder.Ascending)
           {
@@ -264,6 +267,10 @@ namespace Minotra.Forms.Pages
             dataGrid.Columns["clm" + propertyName].HeaderCell.SortGlyphDirection
                     = SortOrder.Ascending;
           }
+          // Other columns lose their arrows; sorting one again starts ascending.
+          foreach (DataGridViewColumn column in dataGrid.Columns.Cast<DataGridViewColumn>()
+                                                  .Where(m => m.Name != "clm" + propertyName))
+            column.HeaderCell.SortGlyphDirection = SortOrder.None;
 
           if (menuSort.HasDropDownItems)
           {
@@ -418,6 +425,7 @@ namespace Minotra.Forms.Pages
       {
         this.LoadServices();
       }
+      add.Dispose();
     }
 
     private void btnEdit_Click(Object sender, EventArgs e)
@@ -430,6 +438,7 @@ namespace Minotra.Forms.Pages
         {
           this.LoadServices();
         }
+        edit.Dispose();
       }
       else
       {
@@ -655,6 +664,7 @@ namespace Minotra.Forms.Pages
                      true, 80);
 
       viewer.ShowDialog();
+      viewer.Dispose();
     }
   }
 }

@@ -151,10 +151,11 @@ namespace Minotra.Forms.Pages
                 lblUsersCount.Text = mUsers.Count.ToString();
                 dataGrid.DataSource = mUsers;
 
-                // Ids are taken as positive, so -1 skips restoring. If the saved user is gone, for
+                // Ids are taken as positive, so -1 skips restoring, and so does a grid with every
+                // column hidden, where no cell can be selected. If the saved user is gone, for
                 // example after deleting id 7, FindIndex gives -1 and the first row is selected
                 // instead.
-                if (SelectedId > 0)
+                if (SelectedId > 0 && dataGrid.Columns.Cast<DataGridViewColumn>().Any(m => m.Visible))
                 {
                     int index = mUsers.FindIndex(m => m.Id == SelectedId);
 
@@ -245,7 +246,7 @@ namespace Minotra.Forms.Pages
         /// <summary>
         /// propertyName must be both a User property and the suffix of a "clm" column name.
         /// Ascending becomes descending; None or Descending becomes ascending, so the first sort of
-        /// a column is ascending.
+        /// a column, or a sort after another column was sorted, is ascending.
         /// </summary>
         private void SortDataGrid(string propertyName)
         {
@@ -275,6 +276,8 @@ namespace Minotra.Forms.Pages
                                 dataGrid.DataSource = users.OrderBy(m => m.GetType().GetProperty(propertyName).GetValue(m, null)).ToList();
                                 dataGrid.Columns["clm" + propertyName].HeaderCell.SortGlyphDirection = SortOrder.Ascending;
                             }
+                            // Other columns lose their arrows; sorting one again starts ascending.
+                            foreach (DataGridViewColumn column in dataGrid.Columns.Cast<DataGridViewColumn>().Where(m => m.Name != "clm" + propertyName)) column.HeaderCell.SortGlyphDirection = SortOrder.None;
 
                             // Only the sort menu entry for the sorted property shows an arrow; all
                             // others are cleared.
@@ -346,11 +349,13 @@ namespace Minotra.Forms.Pages
         }
 
         /// <summary>
-        /// Re-applies the texts so the current Strings values show, then reloads the list.
+        /// Re-applies the texts so the current Strings values show, rebuilds the sort menu from
+        /// them, then reloads the list.
         /// </summary>
         public void Initialize()
         {
             InitializeLanguage();
+            FillMenuSort();
             LoadUsers();
         }
 
@@ -377,6 +382,7 @@ namespace Minotra.Forms.Pages
                     this.LoadUsers();
                 }
             }
+            actionForm.Dispose();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
@@ -399,6 +405,7 @@ namespace Minotra.Forms.Pages
                             this.LoadUsers();
                         }
                     }
+                    actionForm.Dispose();
                 }
             }
             else
@@ -617,6 +624,7 @@ namespace Minotra.Forms.Pages
 
             Reports.Viewer frm = new Reports.Viewer(Strings.LBL_USERS, "Minotra.Reports.Users.List.rdlc", parameters, dataSource, true, 80);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #endregion
