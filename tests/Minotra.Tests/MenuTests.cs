@@ -85,6 +85,29 @@ namespace Minotra.Tests
             Assert.Empty(Run(new MenuController(Db).MenuItems(menu.Id)));
         }
 
+        /// <summary>
+        /// The price takes a comma as its decimal separator, and a click while the save waits for
+        /// the window changes nothing.
+        /// </summary>
+        [Fact]
+        public void MenuAddStoresACommaPriceAndIgnoresAClickDuringTheSave()
+        {
+            using (var add = new Forms.Dialogs.Menu.Add())
+            {
+                add.Show();
+                Field<TextBox>(add, "txtName").Text = "Lunch";
+                Field<TextBox>(add, "txtPrice").Text = "9,50";
+                Raise(Field<Button>(add, "btnOK"), "OnClick", EventArgs.Empty);
+                System.Threading.SpinWait.SpinUntil(() => add.Menu?.Id > 0, 20000);
+                System.Threading.Thread.Sleep(200);
+                Raise(Field<Button>(add, "btnOK"), "OnClick", EventArgs.Empty);
+                Until(() => add.DialogResult == DialogResult.OK || Field<Label>(add, "lblStatus").Text != "");
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+                Assert.Equal(9.5, add.Menu.Price);
+            }
+            Assert.Equal(9.5, Run(new MenuController(Db).Menus()).Single().Price);
+        }
+
         [Fact]
         public void SizeOnAMenuItemIsNotDeleted()
         {

@@ -4,6 +4,7 @@ using Minotra.Core.Utility;
 using Minotra.Models;
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using Size = System.Drawing.Size;
 using System.Threading;
@@ -40,8 +41,8 @@ namespace Minotra.Forms.Dialogs.Menu
             btnOK.Font = Fonts.Sans(btnOK.Font.Size);
             btnCancel.Font = Fonts.Sans(btnCancel.Font.Size);
 
-            // Prevents picking a start date earlier than the current UTC time.
-            dtStart.MinDate = DateTime.UtcNow;
+            // Prevents picking a start date earlier than today.
+            dtStart.MinDate = DateTime.Today;
 
             InitializeLanguage();
         }
@@ -131,6 +132,8 @@ namespace Minotra.Forms.Dialogs.Menu
         /// </summary>
         private async void btnOK_Click(object sender, EventArgs e)
         {
+            // A click while a save runs changes nothing; CreateAsyncFinish reports that save.
+            if (Creating) return;
             lblStatus.Visible = false;
             lblStatus.Text = "";
             // Cleared so that Menu never returns an object from an earlier attempt after a failed
@@ -177,8 +180,9 @@ namespace Minotra.Forms.Dialogs.Menu
                 if (!string.IsNullOrEmpty(txtPrice.Text))
                 {
                     double price = 0;
-                    // An unparsable text leaves price at 0.
-                    double.TryParse(txtPrice.Text, out price);
+                    // The one '.' or ',' that OnlyFloat lets through is the decimal separator. An
+                    // unparsable text leaves price at 0.
+                    double.TryParse(txtPrice.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out price);
                     mMenu.Price = price;
                 } 
 
@@ -186,7 +190,7 @@ namespace Minotra.Forms.Dialogs.Menu
                 pbLoading.Visible = true;
 
                 // Set before the worker starts and cleared only in CreateAsyncFinish on the UI
-                // thread, so a click during a save passes the checks but starts no second save.
+                // thread, so a click during a save returns at once and starts no second save.
                 Creating = true;
                 Thread thread = new Thread(CreateAsync);
                 thread.Start();
