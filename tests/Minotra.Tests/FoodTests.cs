@@ -1,7 +1,9 @@
+using Minotra.Core.Database.Contexts;
 using Minotra.Core.Database.Controllers;
 using Minotra.Forms.Dialogs;
 using Minotra.Languages;
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -191,6 +193,65 @@ namespace Minotra.Tests
             Run(list.Delete(pizza));
             Assert.True(Shows(list, Strings.MSG_USED_CATEGORY_CAN_NOT_DELETED));
             Assert.Single(Run(new CategoryController(Db).Categories()));
+        }
+
+        /// <summary>
+        /// Picks the file in the next file dialog, as a user does, while the dialog waits for it.
+        /// </summary>
+        private static void PickFile(string path)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(m => m.Visible && m.GetType().Name == "DialogForm");
+                if (form != null)
+                {
+                    timer.Dispose();
+                    object dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Edit without a category creates one. A save that the database refuses keeps the dialog
+        /// open for another try, and a picked file that is no image is not stored.
+        /// </summary>
+        [Fact]
+        public void CategoryEditReportsARefusedSaveAndSkipsAFileThatIsNoImage()
+        {
+            void Save(Forms.Dialogs.Food.Category.Edit dlg)
+            {
+                Raise(Field<Button>(dlg, "btnOK"), "OnClick", EventArgs.Empty);
+                Until(() => dlg.DialogResult == DialogResult.OK || Shows(dlg, Strings.ERROR_UNKNOWN_ERROR_PLEASE_TRY_AGAING));
+            }
+            void Sql(string sql)
+            {
+                using (var db = new DatabaseContext(Db))
+                    db.Database.ExecuteSqlCommand(sql);
+            }
+
+            var add = new Forms.Dialogs.Food.Category.Edit();
+            Field<TextBox>(add, "txtName").Text = "Pizza";
+            Save(add);
+            Assert.Equal(DialogResult.OK, add.DialogResult);
+
+            var edit = new Forms.Dialogs.Food.Category.Edit(Run(new CategoryController(Db).Categories()).Single());
+            string file = Path.Combine(Path.GetDirectoryName(Db), "damaged.png");
+            File.WriteAllText(file, "no image");
+            PickFile(file);
+            Raise(Field<PictureBox>(edit, "pbImage"), "OnClick", EventArgs.Empty);
+            Field<TextBox>(edit, "txtName").Text = "Pasta";
+            Sql("CREATE TRIGGER Refuse BEFORE UPDATE ON Category BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            Save(edit);
+            Assert.NotEqual(DialogResult.OK, edit.DialogResult);
+            Sql("DROP TRIGGER Refuse");
+            Save(edit);
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+            var category = Run(new CategoryController(Db).Categories()).Single();
+            Assert.Equal(("Pasta", (byte[])null), (category.Name, category.Image));
         }
 
         [Fact]

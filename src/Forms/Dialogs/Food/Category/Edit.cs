@@ -22,6 +22,8 @@ namespace Minotra.Forms.Dialogs.Food.Category
         FoodController mFoodController;
         byte[] mImage;
         Models.Category mCategory;
+        // What the last save returned; it stays null when the save threw.
+        Models.Category mSaved;
         bool Saving = false;
         private bool dragging = false;
         private Point offset;
@@ -59,6 +61,8 @@ namespace Minotra.Forms.Dialogs.Food.Category
             InitializeComponent();
             mCategoryController = new CategoryController(Program.Config.DatabasePath);
             mFoodController = new FoodController(Program.Config.DatabasePath);
+            // Without a category the dialog edits a new one, which the save creates.
+            mCategory = new Models.Category();
             InitializeControls();
         }
 
@@ -207,7 +211,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
             try
             {
                 // A new category (Id 0) is created, a stored one is saved.
-                this.mCategory = this.mCategory.Id > 0 ? await mCategoryController.Save(this.mCategory) : await mCategoryController.Create(this.mCategory);
+                this.mSaved = this.mCategory.Id > 0 ? await mCategoryController.Save(this.mCategory) : await mCategoryController.Create(this.mCategory);
             }
             catch (Exception ex)
             {
@@ -234,10 +238,12 @@ namespace Minotra.Forms.Dialogs.Food.Category
                 lblStatus.Visible = false;
                 pbLoading.Visible = false;
                 Saving = false;
-                // Setting DialogResult on a modal form closes it; a null result or a non-positive
-                // Id keeps the dialog open and shows the error.
-                if (mCategory != null && mCategory.Id > 0)
+                // Setting DialogResult on a modal form closes it; a thrown save, a null result or a
+                // non-positive Id keeps the dialog open with mCategory for another try and shows
+                // the error.
+                if (mSaved != null && mSaved.Id > 0)
                 {
+                    mCategory = mSaved;
                     this.DialogResult = DialogResult.OK;
                 }
                 else
@@ -300,9 +306,17 @@ namespace Minotra.Forms.Dialogs.Food.Category
                 if (!string.IsNullOrEmpty(fileName) && File.Exists(fileName))
                 {
                     byte[] imageBytes = File.ReadAllBytes(fileName);
-                    mImage = imageBytes;
-                    MemoryStream ms = new MemoryStream(mImage);
-                    pbImage.Image = Image.FromStream(ms);
+                    try
+                    {
+                        MemoryStream ms = new MemoryStream(imageBytes);
+                        pbImage.Image = Image.FromStream(ms);
+                        // As in InitializeControls, mImage takes the bytes only once they decode.
+                        mImage = imageBytes;
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.Write(ex);
+                    }
                 }
             }
         }
