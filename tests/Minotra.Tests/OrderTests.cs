@@ -117,6 +117,8 @@ namespace Minotra.Tests
 
                 Field<ComboBox>(add, Strings.LBL_CUSOMER).SelectedIndex = 0;
                 Type(All<TextBox>(add, "orderNumber")[0], "M");
+                // The row no longer bound counts in no sum either.
+                Assert.StartsWith("0.00", Named<Label>(add, "lblSumValue").Text);
                 Run(add.OnOK());
                 Assert.Equal(Strings.ERROR_ORDER_ITEMS_EMPTY, Status(add));
                 Assert.NotEqual(DialogResult.OK, add.DialogResult);

@@ -205,6 +205,7 @@ namespace Minotra.Forms.Controls
       delete.Click += (sender, e) =>
       {
         pnlRows.Controls.Remove(row);
+        row.Dispose();
         CalculateSum();
       };
 
@@ -288,9 +289,11 @@ namespace Minotra.Forms.Controls
       orderNumber.KeyUp += (sender, e) =>
        {
          // Any keystroke unbinds the row first. The row is bound again only on an exact match or a
-         // picked suggestion, and GetOrderItems skips unbound rows.
+         // picked suggestion, and GetOrderItems and CalculateSum skip unbound rows.
          orderNumber.Tag = null;
          title.Tag = null;
+         price.Tag = null;
+         CalculateSum();
 
          titleSuggests.Visible = false;
          orderNumberSuggests.Visible = false;
@@ -349,6 +352,8 @@ namespace Minotra.Forms.Controls
       {
         orderNumber.Tag = null;
         title.Tag = null;
+        price.Tag = null;
+        CalculateSum();
 
         titleSuggests.Visible = false;
         orderNumberSuggests.Visible = false;
@@ -481,8 +486,9 @@ namespace Minotra.Forms.Controls
     {
       MenuController menuController = new MenuController(Program.Config.DatabasePath);
       List<Menu> menus = await menuController.Menus();
-      // A fresh list replaces the old catalogue before it is filled.
-      mOrderItems = new List<OrderItem>();
+      // A fresh list is filled here and replaces the old catalogue only once it is complete, so
+      // the UI thread never reads a list that is still growing.
+      List<OrderItem> orderItems = new List<OrderItem>();
 
       if (menus != null && menus.Count > 0)
       {
@@ -514,7 +520,7 @@ namespace Minotra.Forms.Controls
           // dishes, drinks and ingredients are added either way.
           if (menu.Price.HasValue && !string.IsNullOrEmpty(menu.OrderNumber))
           {
-            mOrderItems.Add(new OrderItem()
+            orderItems.Add(new OrderItem()
             {
               Id = menu.Id,
               MenuId = menu.Id,
@@ -531,7 +537,7 @@ namespace Minotra.Forms.Controls
         {
           foreach (MenuFood food in foods)
           {
-            mOrderItems.Add(new OrderItem()
+            orderItems.Add(new OrderItem()
             {
               Id = food.Id,
               MenuId = food.MenuId,
@@ -548,7 +554,7 @@ namespace Minotra.Forms.Controls
         {
           foreach (MenuDrink drink in drinks)
           {
-            mOrderItems.Add(new OrderItem()
+            orderItems.Add(new OrderItem()
             {
               Id = drink.Id,
               MenuId = drink.MenuId,
@@ -565,7 +571,7 @@ namespace Minotra.Forms.Controls
         {
           foreach (MenuIngredient ingredient in ingredients)
           {
-            mOrderItems.Add(new OrderItem()
+            orderItems.Add(new OrderItem()
             {
               Id = ingredient.Id,
               MenuId = ingredient.MenuId,
@@ -586,7 +592,7 @@ namespace Minotra.Forms.Controls
       {
         foreach (Service service in services)
         {
-          mOrderItems.Add(new OrderItem()
+          orderItems.Add(new OrderItem()
           {
             Id = service.Id,
             MenuId = null,
@@ -599,6 +605,7 @@ namespace Minotra.Forms.Controls
         }
       }
 
+      mOrderItems = orderItems;
       LoadItemsAsyncFinish();
     }
 
