@@ -33,6 +33,9 @@ namespace Minotra.Forms.Dialogs.Order
 
 		private Models.Order mOrder;
 
+		// What the last save returned; it stays null when the save threw.
+		private Models.Order mSaved;
+
 		private bool mLoading;
 
 		private bool Saveing;
@@ -185,6 +188,8 @@ namespace Minotra.Forms.Dialogs.Order
 			this.mOrderController = new OrderController(Program.Config.DatabasePath);
 			this.mOrderTypeController = new OrderTypeController(Program.Config.DatabasePath);
 			this.mCustomerController = new CustomerController(Program.Config.DatabasePath);
+			// Without an order the controls are filled from an empty one.
+			this.mOrder = new Models.Order();
 			this.InitializeControls();
 		}
 
@@ -472,16 +477,17 @@ namespace Minotra.Forms.Dialogs.Order
 					// The voucher's stored value becomes the remaining balance, and that balance
 					// is what the save below persists.
 					this.mVoucher.Value = this.mOrder.VoucherAfterValue.Value;
-					if (this.mVoucher.Value >= this.mOrder.TotalPrice)
+					// As in the order's save, the voucher's value before use must cover the total.
+					if (this.mOrder.VoucherBeforeValue.Value >= this.mOrder.TotalPrice)
 					{
 						this.mOrder.Payed = true;
 						this.mOrder.PayedDate = new DateTime?(DateTime.UtcNow);
 					}
 					await new VoucherController(Program.Config.DatabasePath).Save(this.mVoucher);
 				}
-				// mOrder is replaced by the saved result, and SaveAsyncFinish reads its Id to
-				// decide whether to report an error or close with OK.
-				this.mOrder = await this.mOrderController.Save(this.mOrder);
+				// SaveAsyncFinish reads the saved result's Id to decide whether to report an error
+				// or to close with OK, and only then does the result replace mOrder.
+				this.mSaved = await this.mOrderController.Save(this.mOrder);
 			}
 			catch (Exception ex)
 			{
@@ -502,13 +508,14 @@ namespace Minotra.Forms.Dialogs.Order
 				this.lblStatus.Visible = false;
 				this.pbLoading.Visible = false;
 				this.Saveing = false;
-				if (this.mOrder == null || this.mOrder.Id <= 0L)
+				if (this.mSaved == null || this.mSaved.Id <= 0L)
 				{
 					this.lblStatus.Visible = true;
 					this.lblStatus.Text = Strings.ERROR_UNKNOWN_ERROR_PLEASE_TRY_AGAING;
 				}
 				else
 				{
+					this.mOrder = this.mSaved;
 					base.DialogResult = DialogResult.OK;
 				}
 			}
