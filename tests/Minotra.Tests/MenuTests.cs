@@ -98,6 +98,7 @@ namespace Minotra.Tests
                 Field<TextBox>(add, "txtName").Text = "Lunch";
                 Field<TextBox>(add, "txtPrice").Text = "9,50";
                 Raise(Field<Button>(add, "btnOK"), "OnClick", EventArgs.Empty);
+                // The menu is stored and the save's finish waits for the message loop.
                 System.Threading.SpinWait.SpinUntil(() => add.Menu?.Id > 0, 20000);
                 System.Threading.Thread.Sleep(200);
                 Raise(Field<Button>(add, "btnOK"), "OnClick", EventArgs.Empty);
