@@ -77,7 +77,7 @@ namespace Minotra.Tests
             Assert.Equal("1001", order.InvoiceNumber);
             Assert.Equal(27, order.TotalPrice, 2);
             Assert.Equal(10, order.TaxPercent);
-            Assert.Equal(2.7, order.Tax, 2);
+            Assert.Equal(2.45, order.Tax, 2);
             Assert.Equal((customer.Id, "Luigi", 7, "Berlin", 10115, "0170", 10.0), (order.CustomerId.Value, order.CustomerName, order.CustomerNumber, order.CustomerCity, order.CustomerZip, order.CustomerMobile, order.CustomerDiscount.Value));
             Assert.Equal((orderType.Id, "Delivery"), (order.OrderTypeId.Value, order.OrderType));
             Models.OrderItem menuItem = order.Items.Single(m => m.ItemType == Models.OrderItem.ItemTypes.MENU);
@@ -188,7 +188,7 @@ namespace Minotra.Tests
             List<Models.Order> orders = Run(new OrderController(Db).Orders());
             Models.Order a = orders.Single(m => m.Id == covered.Id);
             Assert.Equal(("BIG25", big.Id, 25.0, 5.0, true), (a.VoucherCode, a.VoucherId.Value, a.VoucherBeforeValue.Value, a.VoucherAfterValue.Value, a.Payed));
-            Assert.Equal((20.0, 2.0, 1), (a.TotalPrice, a.Tax, a.Items.Count));
+            Assert.Equal((20.0, 1.82, 1), (a.TotalPrice, Math.Round(a.Tax, 2), a.Items.Count));
             Models.Order b = orders.Single(m => m.Id == partly.Id);
             Assert.Equal((5.0, 0.0, false), (b.VoucherBeforeValue.Value, b.VoucherAfterValue.Value, b.Payed));
             Assert.Equal(5, Run(new VoucherController(Db).GetVoucherByCode("BIG25")).Value);
@@ -205,9 +205,9 @@ namespace Minotra.Tests
             NewMenu("Family", "M1", 20);
             int id = Run(new OrderController(Db).Create(NewOrder(20))).Id;
             Models.Order order = Run(new OrderController(Db).Orders()).Single();
-            order.Items.Single().TotalPrice = 30;
+            order.Items.Single().TotalPrice = 33;
             Run(new OrderController(Db).Save(order));
-            Assert.Equal((30.0, 3.0), Run(new OrderController(Db).Orders()).Select(m => (m.TotalPrice, m.Tax)).Single());
+            Assert.Equal((33.0, 3.0), Run(new OrderController(Db).Orders()).Select(m => (m.TotalPrice, m.Tax)).Single());
 
             order.Id = id + 1;
             Run(new OrderController(Db).Save(order));

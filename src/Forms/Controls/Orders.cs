@@ -704,9 +704,9 @@ namespace Minotra.Forms.Controls
 
       if (sum > 0)
       {
-        // The tax is TaxPercent of the gross sum, and the net is what remains. For example, 20.00
-        // at 10% gives 2.00 tax and 18.00 net.
-        tax = (sum * Program.Pizzeria.TaxPercent) / 100;
+        // The gross sum holds TaxPercent of the net as tax, and the net is what remains. For
+        // example, 22.00 at 10% gives 2.00 tax and 20.00 net.
+        tax = (sum * Program.Pizzeria.TaxPercent) / (100 + Program.Pizzeria.TaxPercent);
         priceWithoutTax = sum - tax;
         totalPrice = sum;
 

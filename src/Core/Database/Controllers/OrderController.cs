@@ -35,12 +35,12 @@ namespace Minotra.Core.Database.Controllers
                 order.Created = DateTime.UtcNow;
                 order.CreatedBy = Program.User.Id;
                 // Totals are recomputed from the items, ignoring any total passed in. Example:
-                // items of 12.50 and 7.50 give 20.00; with 10 percent tax that is 2.00.
+                // items of 12.50 and 9.50 give 22.00; with 10 percent tax included that is 2.00.
                 order.TotalPrice = order.Items.Sum(m => m.TotalPrice);
                 // The tax rate is fixed at creation from the pizzeria settings, so later rate
                 // changes do not alter existing orders.
                 order.TaxPercent = Program.Pizzeria.TaxPercent;
-                order.Tax = (order.TotalPrice * order.TaxPercent) / 100;
+                order.Tax = (order.TotalPrice * order.TaxPercent) / (100 + order.TaxPercent);
                 Database.Orders.Add(order);
                 await Database.SaveChangesAsync();
             }
@@ -73,7 +73,7 @@ namespace Minotra.Core.Database.Controllers
                     dbOrder.ModifiedBy = Program.User.Id;
                     dbOrder.TotalPrice = order.Items.Sum(m => m.TotalPrice);
                     dbOrder.TaxPercent = order.TaxPercent;
-                    dbOrder.Tax = (dbOrder.TotalPrice * dbOrder.TaxPercent) / 100;
+                    dbOrder.Tax = (dbOrder.TotalPrice * dbOrder.TaxPercent) / (100 + dbOrder.TaxPercent);
 
                     // A voucher can be attached only once; an order that already carries one keeps
                     // it unchanged.
