@@ -1,14 +1,9 @@
 using Minotra.Models;
-
-#region TRANSLATED
-
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-
-#endregion TRANSLATED
 
 namespace Minotra.Core.Database.Controllers
 {
