@@ -29,18 +29,15 @@ namespace Minotra.Core.Utility
         {
             // Families is ordered by family name rather than by load order, so index 0 is only
             // this font if its name sorts first.
-            Font font = Create(Collection.Families[0], size);
-            return font;
+            return Create(Collection.Families[0], size);
         }
         public static Font Indie(float size)
         {
-            Font font = Create(Collection.Families[1], size);
-            return font;
+            return Create(Collection.Families[1], size);
         }
         public static Font Sans(float size)
         {
-            Font font = Create(Collection.Families[2], size);
-            return font;
+            return Create(Collection.Families[2], size);
         }
     }
 }

@@ -140,8 +140,7 @@ namespace Minotra.Core.Database.Controllers
         {
             if(!string.IsNullOrEmpty(name))
             {
-                var unit = await Database.Units.FirstOrDefaultAsync(m => m.Name.ToLower() == name.ToLower());
-                return unit;
+                return await Database.Units.FirstOrDefaultAsync(m => m.Name.ToLower() == name.ToLower());
             }
 
             return null;
