@@ -239,7 +239,7 @@ namespace Minotra.Core.Database.Controllers
             {
                 // Mode 0 prefixes the UTC year and zero-padded month, e.g. 2024/03/1043; every
                 // other mode yields the bare number.
-                case 0:
+                case InvoiceNumberMode.YEAR_MONTH_AUTO_INCRIMENT:
                     nextOrderNumber = $"{DateTime.UtcNow.Year}/{(DateTime.UtcNow.Month < 10 ? "0" : "")}{DateTime.UtcNow.Month}/{number}";
                     break;
 
