@@ -465,7 +465,7 @@ namespace Minotra.Core.Database.Controllers
         /// Duplicate check for renaming a substance that skips its own row. Comparison ignores
         /// case.
         /// </summary>
-        public async Task<bool> SubstanceExistsExcludedCategoryId(string name, int substance_id)
+        public async Task<bool> SubstanceExistsExcludedSubstanceId(string name, int substance_id)
         {
             if (!string.IsNullOrEmpty(name) && substance_id > 0)
             {

@@ -44,7 +44,7 @@ namespace Minotra.Forms.Dialogs.Food.Substance
                 ShowError(Strings.ERROR_SUBSTANCE_NAME_EMPTY, txtName);
                 return;
             }
-            if (mSubstance.Id > 0 ? await mSubstanceController.SubstanceExistsExcludedCategoryId(name, mSubstance.Id) : await mSubstanceController.SubstanceExists(name))
+            if (mSubstance.Id > 0 ? await mSubstanceController.SubstanceExistsExcludedSubstanceId(name, mSubstance.Id) : await mSubstanceController.SubstanceExists(name))
             {
                 ShowError(Strings.ERROR_SUBSTANCE_EXISTS, txtName);
                 return;
