@@ -80,42 +80,42 @@ namespace Minotra.Core.Database.Controllers
                 // The pizzeria is matched by Id alone. If no row has that Id, nothing is written
                 // and the input is returned unchanged, so callers cannot tell a miss from a
                 // success by the result.
-                var add = await Database.Pizzerias.FirstOrDefaultAsync(m => m.Id == pizzeria.Id);
-                if (add != null)
+                var dbPizzeria = await Database.Pizzerias.FirstOrDefaultAsync(m => m.Id == pizzeria.Id);
+                if (dbPizzeria != null)
                 {
                     // Only the fields assigned below are written back. Any other column on the
                     // stored row keeps its value, and Homepage, Logo, bank and call-monitoring
                     // fields are copied even when empty, because the guard above does not check
                     // them.
-                    add.Modified = System.DateTime.UtcNow;
-                    add.ModifiedBy = Program.User.Id;
-                    add.MinUsernameLength = pizzeria.MinUsernameLength;
-                    add.MinPasswordLength = pizzeria.MinPasswordLength;
-                    add.Name = pizzeria.Name;
-                    add.CeoFirstname = pizzeria.CeoFirstname;
-                    add.CeoLastname = pizzeria.CeoLastname;
-                    add.City = pizzeria.City;
-                    add.Street = pizzeria.Street;
-                    add.Zip = pizzeria.Zip;
-                    add.HouseNr = pizzeria.HouseNr;
-                    add.Email = pizzeria.Email;
-                    add.Homepage = pizzeria.Homepage;
-                    add.TaxId = pizzeria.TaxId;
-                    add.TaxNr = pizzeria.TaxNr;
-                    add.TaxPercent = pizzeria.TaxPercent;
-                    add.CurrencyId = pizzeria.CurrencyId;
-                    add.LanguageLCDI = pizzeria.LanguageLCDI;
-                    add.LanguageName = pizzeria.LanguageName;
-                    add.CompanyType = pizzeria.CompanyType;
-                    add.Logo = pizzeria.Logo;
-                    add.InvoiceNumberMode = pizzeria.InvoiceNumberMode;
-                    add.InvoiceNrStart = pizzeria.InvoiceNrStart;
-                    add.BankName = pizzeria.BankName;
-                    add.BankBIC = pizzeria.BankBIC;
-                    add.BankIBAN = pizzeria.BankIBAN;
-                    add.CallMonitoringDevice = pizzeria.CallMonitoringDevice;
-                    add.FritzboxIp = pizzeria.FritzboxIp;
-                    add.FritzboxPort = pizzeria.FritzboxPort;
+                    dbPizzeria.Modified = System.DateTime.UtcNow;
+                    dbPizzeria.ModifiedBy = Program.User.Id;
+                    dbPizzeria.MinUsernameLength = pizzeria.MinUsernameLength;
+                    dbPizzeria.MinPasswordLength = pizzeria.MinPasswordLength;
+                    dbPizzeria.Name = pizzeria.Name;
+                    dbPizzeria.CeoFirstname = pizzeria.CeoFirstname;
+                    dbPizzeria.CeoLastname = pizzeria.CeoLastname;
+                    dbPizzeria.City = pizzeria.City;
+                    dbPizzeria.Street = pizzeria.Street;
+                    dbPizzeria.Zip = pizzeria.Zip;
+                    dbPizzeria.HouseNr = pizzeria.HouseNr;
+                    dbPizzeria.Email = pizzeria.Email;
+                    dbPizzeria.Homepage = pizzeria.Homepage;
+                    dbPizzeria.TaxId = pizzeria.TaxId;
+                    dbPizzeria.TaxNr = pizzeria.TaxNr;
+                    dbPizzeria.TaxPercent = pizzeria.TaxPercent;
+                    dbPizzeria.CurrencyId = pizzeria.CurrencyId;
+                    dbPizzeria.LanguageLCDI = pizzeria.LanguageLCDI;
+                    dbPizzeria.LanguageName = pizzeria.LanguageName;
+                    dbPizzeria.CompanyType = pizzeria.CompanyType;
+                    dbPizzeria.Logo = pizzeria.Logo;
+                    dbPizzeria.InvoiceNumberMode = pizzeria.InvoiceNumberMode;
+                    dbPizzeria.InvoiceNrStart = pizzeria.InvoiceNrStart;
+                    dbPizzeria.BankName = pizzeria.BankName;
+                    dbPizzeria.BankBIC = pizzeria.BankBIC;
+                    dbPizzeria.BankIBAN = pizzeria.BankIBAN;
+                    dbPizzeria.CallMonitoringDevice = pizzeria.CallMonitoringDevice;
+                    dbPizzeria.FritzboxIp = pizzeria.FritzboxIp;
+                    dbPizzeria.FritzboxPort = pizzeria.FritzboxPort;
                     // The stored phone list is replaced wholesale rather than matched row by row:
                     // every existing phone of this pizzeria is removed and the incoming ones are
                     // re-added as new rows, so phone ids change on every save.
@@ -185,12 +185,12 @@ namespace Minotra.Core.Database.Controllers
                 !string.IsNullOrEmpty(position.Name) &&
                 position.Id > 0)
             {
-                var add = await Database.Positions.FirstOrDefaultAsync(m => m.Id == position.Id);
-                if (add != null)
+                var dbPosition = await Database.Positions.FirstOrDefaultAsync(m => m.Id == position.Id);
+                if (dbPosition != null)
                 {
-                    add.Modified = System.DateTime.UtcNow;
-                    add.ModifiedBy = Program.User.Id;
-                    add.Name = position.Name;
+                    dbPosition.Modified = System.DateTime.UtcNow;
+                    dbPosition.ModifiedBy = Program.User.Id;
+                    dbPosition.Name = position.Name;
                     await Database.SaveChangesAsync();
                 }
             }
@@ -338,10 +338,10 @@ namespace Minotra.Core.Database.Controllers
         {
             if (sizeId > 0)
             {
-                var pos = await Database.Sizes.FirstOrDefaultAsync(m => m.Id == sizeId);
-                if (pos != null)
+                var size = await Database.Sizes.FirstOrDefaultAsync(m => m.Id == sizeId);
+                if (size != null)
                 {
-                    Database.Sizes.Remove(pos);
+                    Database.Sizes.Remove(size);
                     await Database.SaveChangesAsync();
                     return true;
                 }
@@ -551,14 +551,14 @@ namespace Minotra.Core.Database.Controllers
         {
             if (drink_id > 0 && drinkSubstance_ids != null && drinkSubstance_ids.Count > 0)
             {
-                var foodSubstances = await Database.DrinkSubstances.Where(m => m.DrinkId == drink_id).ToListAsync();
-                if (foodSubstances != null)
+                var drinkSubstances = await Database.DrinkSubstances.Where(m => m.DrinkId == drink_id).ToListAsync();
+                if (drinkSubstances != null)
                 {
                     var delSubstances = new List<DrinkSubstance>();
-                    foreach (var foodSubstance in foodSubstances)
+                    foreach (var drinkSubstance in drinkSubstances)
                     {
-                        if (!drinkSubstance_ids.Contains(foodSubstance.Id))
-                            delSubstances.Add(foodSubstance);
+                        if (!drinkSubstance_ids.Contains(drinkSubstance.Id))
+                            delSubstances.Add(drinkSubstance);
                     }
                     if (delSubstances.Count > 0)
                     {

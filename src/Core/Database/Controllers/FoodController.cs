@@ -97,13 +97,13 @@ namespace Minotra.Core.Database.Controllers
         {
             if (food != null && !string.IsNullOrEmpty(food.Name) && food.CategoryId > 0)
             {
-                var dbOrder = await Database.Foods.FirstOrDefaultAsync(m => m.Id == food.Id);
-                if (dbOrder != null)
+                var dbFood = await Database.Foods.FirstOrDefaultAsync(m => m.Id == food.Id);
+                if (dbFood != null)
                 {
-                    dbOrder.Name = food.Name;
-                    dbOrder.CategoryId = food.CategoryId;
-                    dbOrder.Modified = DateTime.UtcNow;
-                    dbOrder.ModifiedBy = Program.User.Id;
+                    dbFood.Name = food.Name;
+                    dbFood.CategoryId = food.CategoryId;
+                    dbFood.Modified = DateTime.UtcNow;
+                    dbFood.ModifiedBy = Program.User.Id;
                 }
                 await Database.SaveChangesAsync();
             }

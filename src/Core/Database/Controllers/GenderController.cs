@@ -114,8 +114,8 @@ namespace Minotra.Core.Database.Controllers
         {
             if (gender_id > 0)
             {
-                var user = await Database.Employees.Where(m => m.GenderId == gender_id).FirstOrDefaultAsync();
-                if (user is object)
+                var employee = await Database.Employees.Where(m => m.GenderId == gender_id).FirstOrDefaultAsync();
+                if (employee is object)
                 {
                     return true;
                 }

@@ -20,17 +20,17 @@ namespace Minotra.Core.Database.Controllers
         public async Task<List<Menu>> Menus()
         {
             var results = new List<Menu>();
-            var ip = await Database.Menus.FirstOrDefaultAsync(m => m.IsMain);
-            if(ip != null)
+            var mainMenu = await Database.Menus.FirstOrDefaultAsync(m => m.IsMain);
+            if(mainMenu != null)
             {
-                results.Add(ip);
+                results.Add(mainMenu);
             }
             // The !IsMain filter keeps the main menu from appearing twice once it has been added
             // above.
-            var s = await Database.Menus.Where(m => !m.IsMain).OrderBy(m => m.Name).ToListAsync();
-            if(s != null && s.Count > 0)
+            var otherMenus = await Database.Menus.Where(m => !m.IsMain).OrderBy(m => m.Name).ToListAsync();
+            if(otherMenus != null && otherMenus.Count > 0)
             {
-                results.AddRange(s);
+                results.AddRange(otherMenus);
             }
             return results;
         }
