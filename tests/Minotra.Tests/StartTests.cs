@@ -22,13 +22,13 @@ namespace Minotra.Tests
         {
             string name = Program.Name;
             Program.Name = "Minotra.Tests." + Guid.NewGuid().ToString("N");
-            foreach (string field in new[] { "mApplicationTempPath", "mApplicationConfigPath", "mApplicationLogfilePath" })
+            foreach (string field in new[] { "mApplicationDataPath", "mApplicationConfigPath", "mApplicationLogfilePath" })
                 typeof(Pathes).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             try
             {
                 Program.Config = ConfigFile.Load();
                 Assert.True(File.Exists(Pathes.ApplicationConfigPath));
-                Assert.StartsWith(Pathes.ApplicationTempPath, Program.Config.DatabasePath);
+                Assert.StartsWith(Pathes.ApplicationDataPath, Program.Config.DatabasePath);
                 Assert.True(Directory.Exists(Program.Config.InvoicesPath));
                 DatabaseContext.Create(Program.Config.DatabasePath);
                 Program.LoadPizzeria();
@@ -37,9 +37,9 @@ namespace Minotra.Tests
             }
             finally
             {
-                Directory.Delete(Pathes.ApplicationTempPath, true);
+                Directory.Delete(Pathes.ApplicationDataPath, true);
                 Program.Name = name;
-                foreach (string field in new[] { "mApplicationTempPath", "mApplicationConfigPath", "mApplicationLogfilePath" })
+                foreach (string field in new[] { "mApplicationDataPath", "mApplicationConfigPath", "mApplicationLogfilePath" })
                     typeof(Pathes).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             }
         }

@@ -13,7 +13,7 @@ namespace Minotra.Core.Config
             if (File.Exists(Pathes.ApplicationConfigPath))
                 return (Models.Config)Utility.Convert.JsonToObject(File.ReadAllText(Pathes.ApplicationConfigPath), typeof(Models.Config));
 
-            string folder = Pathes.ApplicationTempPath + Path.DirectorySeparatorChar;
+            string folder = Pathes.ApplicationDataPath + Path.DirectorySeparatorChar;
             var config = new Models.Config()
             {
                 DatabasePath = folder + "minotra.db",

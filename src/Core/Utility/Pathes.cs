@@ -6,7 +6,7 @@ namespace Minotra.Core.Utility
     public static class Pathes
     {
         private static string mApplicationPath;
-        private static string mApplicationTempPath;
+        private static string mApplicationDataPath;
         private static string mApplicationConfigPath;
         private static string mApplicationLogfilePath;
         private static string mApplicationFontsDirectory;
@@ -18,7 +18,7 @@ namespace Minotra.Core.Utility
         public static void Initialize()
         {
             mApplicationPath = ApplicationPath;
-            mApplicationTempPath = ApplicationTempPath;
+            mApplicationDataPath = ApplicationDataPath;
             mApplicationConfigPath = ApplicationConfigPath;
             mApplicationFontsDirectory = ApplicationFontsDirectory;
             mApplicationLogfilePath = ApplicationLogfilePath;
@@ -35,22 +35,22 @@ namespace Minotra.Core.Utility
             }
         }
 
-        public static string ApplicationTempPath
+        public static string ApplicationDataPath
         {
             get
             {
-                if (mApplicationTempPath == null)
+                if (mApplicationDataPath == null)
                 {
                     // Per-user folder under roaming ApplicationData named after Program.Name;
                     // created on first access so the config and log paths below always have an
                     // existing parent.
-                    mApplicationTempPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + Path.DirectorySeparatorChar + Program.Name;
+                    mApplicationDataPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + Path.DirectorySeparatorChar + Program.Name;
 
-                    if (!Directory.Exists(mApplicationTempPath))
-                        Directory.CreateDirectory(mApplicationTempPath);
+                    if (!Directory.Exists(mApplicationDataPath))
+                        Directory.CreateDirectory(mApplicationDataPath);
                 }
 
-                return mApplicationTempPath;
+                return mApplicationDataPath;
             }
         }
 
@@ -59,7 +59,7 @@ namespace Minotra.Core.Utility
             get
             {
                 if (mApplicationConfigPath == null)
-                    mApplicationConfigPath = $"{ApplicationTempPath}{Path.DirectorySeparatorChar}config.json";
+                    mApplicationConfigPath = $"{ApplicationDataPath}{Path.DirectorySeparatorChar}config.json";
 
                 return mApplicationConfigPath;
             }
@@ -70,7 +70,7 @@ namespace Minotra.Core.Utility
             get
             {
                 if (mApplicationLogfilePath == null)
-                    mApplicationLogfilePath = $"{ApplicationTempPath}{Path.DirectorySeparatorChar}log.txt";
+                    mApplicationLogfilePath = $"{ApplicationDataPath}{Path.DirectorySeparatorChar}log.txt";
 
                 return mApplicationLogfilePath;
             }
