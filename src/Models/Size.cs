@@ -18,7 +18,7 @@ namespace Minotra.Models
         [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int Id { get; set; }
 
-        // Eigene Schreibweise. Ist normalerweise 1:1 dem LCDI-Code (lang version) zugeordnet.
+        // Name der Grösse
         [Required, MaxLength(100)]
         public string Name { get; set; }
         
