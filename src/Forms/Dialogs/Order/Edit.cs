@@ -334,7 +334,7 @@ namespace Minotra.Forms.Dialogs.Order
 				{
 					foreach (Models.OrderItem orderItem in this.mOrder.Items)
 					{
-						var oi = new Forms.Controls.OrderItem
+						orders.Add(new Forms.Controls.OrderItem
 						{
 							Amount = orderItem.Count,
 							Id = orderItem.Id,
@@ -345,8 +345,7 @@ namespace Minotra.Forms.Dialogs.Order
 							Tag = orderItem,
 							Title = orderItem.Title,
 							Info = orderItem.Info
-						};
-						orders.Add(oi);
+						});
 					}
 				}
 				this.orders1.Initialize(orders);
@@ -367,8 +366,7 @@ namespace Minotra.Forms.Dialogs.Order
 			timer.Tick += delegate (object sender, EventArgs e)
 			{
 				control.BackColor = ((highliting % 2 == 0) ? Color.Red : Color.FromArgb(255, 192, 192));
-				int num2 = highliting;
-				highliting = num2 + 1;
+				highliting++;
 				if (highliting >= 5)
 				{
 					control.BackColor = Color.FromArgb(255, 192, 192);
@@ -453,13 +451,11 @@ namespace Minotra.Forms.Dialogs.Order
 					this.mOrder.VoucherBeforeValue = new double?(this.mVoucher.Value);
 					if (this.mOrder.CustomerDiscount != null)
 					{
-						double d = this.mOrder.TotalPrice;
-						double? customerDiscount = this.mOrder.CustomerDiscount;
 						// The customer discount is a percentage of TotalPrice, rounded to cents.
 						// For example, a total of 20.00 with a 15 discount gives 3.00 off, so
 						// 17.00 is left to pay. A 25.00 voucher then keeps 8.00, and a 10.00
 						// voucher drops to 0.
-						double customerDiscoutnValue = Math.Round(d * customerDiscount.Value / 100.0, 2);
+						double customerDiscoutnValue = Math.Round(this.mOrder.TotalPrice * this.mOrder.CustomerDiscount.Value / 100.0, 2);
 						double priceAfterDiscout = this.mOrder.TotalPrice - customerDiscoutnValue;
 						if (this.mVoucher.Value > priceAfterDiscout)
 						{
