@@ -234,7 +234,7 @@ namespace Minotra.Forms.Dialogs.Order
 			this.rdCustomerPrivate.Checked = !this.mOrder.CustomerIsCompany;
 			this.txtCustomerCity.Text = this.mOrder.CustomerCity;
 			// A zip of 0 or less is shown as an empty box rather than "0".
-			this.txtCustomerZip.Text = ((this.mOrder.CustomerZip > 0L) ? this.mOrder.CustomerZip.ToString() : "");
+			this.txtCustomerZip.Text = ((this.mOrder.CustomerZip > 0) ? this.mOrder.CustomerZip.ToString() : "");
 			this.txtCustomerStreet.Text = this.mOrder.CustomerStreet;
 			this.txtCustomerHouseNr.Text = this.mOrder.CustomerHouseNr;
 			this.txtCustomerLandline.Text = this.mOrder.CustomerLandline;
@@ -429,7 +429,7 @@ namespace Minotra.Forms.Dialogs.Order
 						// entry clears it to null, since TryParse leaves 0 on failure.
 						if (dis > 0.0)
 						{
-							customer.Discount = new double?(dis);
+							customer.Discount = dis;
 						}
 						else
 						{
@@ -444,11 +444,11 @@ namespace Minotra.Forms.Dialogs.Order
 				}
 				// A voucher already on the order was taken from when it was attached, so only a
 				// newly checked one is used here.
-				if (this.mVoucher != null && this.mVoucher.Id > 0L && string.IsNullOrEmpty(this.mOrder.VoucherCode))
+				if (this.mVoucher != null && this.mVoucher.Id > 0 && string.IsNullOrEmpty(this.mOrder.VoucherCode))
 				{
 					this.mOrder.VoucherCode = this.mVoucher.Code;
-					this.mOrder.VoucherId = new int?(this.mVoucher.Id);
-					this.mOrder.VoucherBeforeValue = new double?(this.mVoucher.Value);
+					this.mOrder.VoucherId = this.mVoucher.Id;
+					this.mOrder.VoucherBeforeValue = this.mVoucher.Value;
 					if (this.mOrder.CustomerDiscount != null)
 					{
 						// The customer discount is a percentage of TotalPrice, rounded to cents.
@@ -459,16 +459,16 @@ namespace Minotra.Forms.Dialogs.Order
 						double priceAfterDiscout = this.mOrder.TotalPrice - customerDiscoutnValue;
 						if (this.mVoucher.Value > priceAfterDiscout)
 						{
-							this.mOrder.VoucherAfterValue = new double?(this.mVoucher.Value - priceAfterDiscout);
+							this.mOrder.VoucherAfterValue = this.mVoucher.Value - priceAfterDiscout;
 						}
 						else
 						{
-							this.mOrder.VoucherAfterValue = new double?(0.0);
+							this.mOrder.VoucherAfterValue = 0.0;
 						}
 					}
 					else
 					{
-						this.mOrder.VoucherAfterValue = new double?((this.mVoucher.Value > this.mOrder.TotalPrice) ? (this.mVoucher.Value - this.Order.TotalPrice) : 0.0);
+						this.mOrder.VoucherAfterValue = (this.mVoucher.Value > this.mOrder.TotalPrice) ? (this.mVoucher.Value - this.Order.TotalPrice) : 0.0;
 					}
 					// The voucher's stored value becomes the remaining balance, and that balance
 					// is what the save below persists.
@@ -477,7 +477,7 @@ namespace Minotra.Forms.Dialogs.Order
 					if (this.mOrder.VoucherBeforeValue.Value >= this.mOrder.TotalPrice)
 					{
 						this.mOrder.Payed = true;
-						this.mOrder.PayedDate = new DateTime?(DateTime.UtcNow);
+						this.mOrder.PayedDate = DateTime.UtcNow;
 					}
 					await new VoucherController(Program.Config.DatabasePath).Save(this.mVoucher);
 				}
@@ -504,7 +504,7 @@ namespace Minotra.Forms.Dialogs.Order
 				this.lblStatus.Visible = false;
 				this.pbLoading.Visible = false;
 				this.Saveing = false;
-				if (this.mSaved == null || this.mSaved.Id <= 0L)
+				if (this.mSaved == null || this.mSaved.Id <= 0)
 				{
 					this.lblStatus.Visible = true;
 					this.lblStatus.Text = Strings.ERROR_UNKNOWN_ERROR_PLEASE_TRY_AGAING;
@@ -538,7 +538,7 @@ namespace Minotra.Forms.Dialogs.Order
 			this.orders1.SetVoucher(0.0);
 			// A lookup runs only when no voucher is held or the held voucher's Id is negative.
 			// Otherwise the click only clears the shown amount.
-			if (this.mVoucher == null || this.mVoucher.Id < 0L)
+			if (this.mVoucher == null || this.mVoucher.Id < 0)
 			{
 				if (!string.IsNullOrEmpty(this.txtVoucherCode.Text))
 				{
