@@ -686,18 +686,18 @@ namespace Minotra.Forms.Controls
         foreach (Control panel in pnlRows.Controls)
         {
           NumericUpDown amount = (NumericUpDown)panel.Controls["amount"];
-          Label price1 = (Label)panel.Controls["price"];
+          Label price = (Label)panel.Controls["price"];
 
           // A row counts only once CalculateRowPrice has stored a price in the price label's Tag.
           // Rows still waiting for an item add nothing.
-          if (amount != null && price1 != null && price1.Tag != null)
+          if (amount != null && price != null && price.Tag != null)
           {
-            double priceTmp = 0;
-            double.TryParse(price1.Tag.ToString(), out priceTmp);
+            double unitPrice = 0;
+            double.TryParse(price.Tag.ToString(), out unitPrice);
 
             // The row total uses the spinner's current value, not the totalPrice label. That keeps
             // the sum right even if a label lags.
-            sum += ((double)amount.Value * priceTmp);
+            sum += ((double)amount.Value * unitPrice);
           }
         }
       }

@@ -207,9 +207,9 @@ namespace Minotra.Forms.Dialogs.Menu
             {
                 mMenu = await mMenuController.Create(mMenu);
             }
-            catch(Exception crex)
+            catch(Exception ex)
             {
-                Log.Write(crex);
+                Log.Write(ex);
             }
             finally { CreateAsyncFinish(); }
         }

@@ -329,12 +329,12 @@ namespace Minotra.Forms.Dialogs.Order
 					this.txtVoucherCode.Enabled = false;
 					this.orders1.SetVoucher(this.mOrder.VoucherValue);
 				}
-				List<Forms.Controls.OrderItem> orders = new List<Forms.Controls.OrderItem>();
+				List<Forms.Controls.OrderItem> orderItems = new List<Forms.Controls.OrderItem>();
 				if (this.mOrder.Items != null && this.mOrder.Items.Count > 0)
 				{
 					foreach (Models.OrderItem orderItem in this.mOrder.Items)
 					{
-						orders.Add(new Forms.Controls.OrderItem
+						orderItems.Add(new Forms.Controls.OrderItem
 						{
 							Amount = orderItem.Count,
 							Id = orderItem.Id,
@@ -348,7 +348,7 @@ namespace Minotra.Forms.Dialogs.Order
 						});
 					}
 				}
-				this.orders1.Initialize(orders);
+				this.orders1.Initialize(orderItems);
 				this.mLoading = false;
 				this.pbLoading.Visible = false;
 			}
@@ -420,16 +420,16 @@ namespace Minotra.Forms.Dialogs.Order
 						customer.HouseNr = this.mOrder.CustomerHouseNr;
 						customer.Landline = this.mOrder.CustomerLandline;
 						customer.Mobile = this.mOrder.CustomerMobile;
-						double dis = 0.0;
+						double discount = 0.0;
 						if (!string.IsNullOrEmpty(this.txtCustomerDiscount.Text))
 						{
-							double.TryParse(this.txtCustomerDiscount.Text, out dis);
+							double.TryParse(this.txtCustomerDiscount.Text, out discount);
 						}
 						// Only a positive discount is kept. An empty, zero, negative or unparsable
 						// entry clears it to null, since TryParse leaves 0 on failure.
-						if (dis > 0.0)
+						if (discount > 0.0)
 						{
-							customer.Discount = dis;
+							customer.Discount = discount;
 						}
 						else
 						{
@@ -581,14 +581,14 @@ namespace Minotra.Forms.Dialogs.Order
 
 		private void txtCustomerDiscount_TextChanged(object sender, EventArgs e)
 		{
-			double dis = 0.0;
+			double discount = 0.0;
 			if (!string.IsNullOrEmpty(this.txtCustomerDiscount.Text))
 			{
-				double.TryParse(this.txtCustomerDiscount.Text, out dis);
+				double.TryParse(this.txtCustomerDiscount.Text, out discount);
 			}
 			// Each edit pushes the discount to the order list at once, and unparsable text counts
 			// as 0.
-			this.orders1.SetDiscount(dis);
+			this.orders1.SetDiscount(discount);
 		}
 
 		private void MouseDown_Event(object sender, MouseEventArgs e)
