@@ -244,7 +244,7 @@ namespace Minotra.Forms.Dialogs.Menu
         /// <summary>
         /// KeyPreview is on, so Escape closes the dialog whichever control has focus.
         /// </summary>
-        private void Initializer_KeyUp(object sender, KeyEventArgs e)
+        private void Add_KeyUp(object sender, KeyEventArgs e)
         {
             if(e.KeyCode == Keys.Escape)
             {
@@ -793,7 +793,7 @@ namespace Minotra.Forms.Dialogs.Menu
             this.Padding = new Padding(3);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Initializer";
-            this.KeyUp += new KeyEventHandler(this.Initializer_KeyUp);
+            this.KeyUp += new KeyEventHandler(this.Add_KeyUp);
             this.topPanel.ResumeLayout(false);
             ((ISupportInitialize)(this.btnClose)).EndInit();
             this.panelBottom.ResumeLayout(false);

@@ -521,7 +521,7 @@ namespace Minotra.Forms.Dialogs.Order
 			}
 		}
 
-		private void Initializer_KeyUp(object sender, KeyEventArgs e)
+		private void Edit_KeyUp(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -1387,7 +1387,7 @@ namespace Minotra.Forms.Dialogs.Order
 			this.Padding = new Padding(3);
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Initializer";
-			this.KeyUp += new KeyEventHandler(this.Initializer_KeyUp);
+			this.KeyUp += new KeyEventHandler(this.Edit_KeyUp);
 			this.topPanel.ResumeLayout(false);
 			((ISupportInitialize)this.btnClose).EndInit();
 			this.panelBottom.ResumeLayout(false);

@@ -257,7 +257,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
         /// <summary>
         /// KeyPreview is on, so Escape reaches here from any focused child control.
         /// </summary>
-        private void Initializer_KeyUp(object sender, KeyEventArgs e)
+        private void Edit_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -324,7 +324,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
         /// <summary>
         /// Delete is offered only when there are image bytes to remove.
         /// </summary>
-        private void logoMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void imageMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (mImage != null && mImage.Length > 0)
             {
@@ -609,7 +609,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
             this.imageMenuDelete});
             this.imageMenu.Name = "logoMenu";
             this.imageMenu.Size = new Size(191, 48);
-            this.imageMenu.Opening += new System.ComponentModel.CancelEventHandler(this.logoMenu_Opening);
+            this.imageMenu.Opening += new System.ComponentModel.CancelEventHandler(this.imageMenu_Opening);
             // 
             // imageMenuChange
             // 
@@ -719,7 +719,7 @@ namespace Minotra.Forms.Dialogs.Food.Category
             this.Padding = new Padding(3);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Initializer";
-            this.KeyUp += new KeyEventHandler(this.Initializer_KeyUp);
+            this.KeyUp += new KeyEventHandler(this.Edit_KeyUp);
             this.topPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
             this.panelBottom.ResumeLayout(false);
