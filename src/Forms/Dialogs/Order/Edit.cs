@@ -573,7 +573,7 @@ namespace Minotra.Forms.Dialogs.Order
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				// Enter runs the same check as the button, and nulls are passed because the
+				// Enter runs the voucher check, and nulls are passed because the
 				// handler reads neither argument.
 				btnVoucherCheck_Click(null, null);
 			}
