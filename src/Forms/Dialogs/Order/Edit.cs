@@ -234,7 +234,7 @@ namespace Minotra.Forms.Dialogs.Order
 			this.rdCustomerPrivate.Checked = !this.mOrder.CustomerIsCompany;
 			this.txtCustomerCity.Text = this.mOrder.CustomerCity;
 			// A zip of 0 or less is shown as an empty box rather than "0".
-			this.txtCustomerZip.Text = ((this.mOrder.CustomerZip > 0L) ? this.mOrder.CustomerZip.ToString() : "");
+			this.txtCustomerZip.Text = ((this.mOrder.CustomerZip > 0) ? this.mOrder.CustomerZip.ToString() : "");
 			this.txtCustomerStreet.Text = this.mOrder.CustomerStreet;
 			this.txtCustomerHouseNr.Text = this.mOrder.CustomerHouseNr;
 			this.txtCustomerLandline.Text = this.mOrder.CustomerLandline;
@@ -329,12 +329,12 @@ namespace Minotra.Forms.Dialogs.Order
 					this.txtVoucherCode.Enabled = false;
 					this.orders1.SetVoucher(this.mOrder.VoucherValue);
 				}
-				List<Forms.Controls.OrderItem> orders = new List<Forms.Controls.OrderItem>();
+				List<Forms.Controls.OrderItem> orderItems = new List<Forms.Controls.OrderItem>();
 				if (this.mOrder.Items != null && this.mOrder.Items.Count > 0)
 				{
 					foreach (Models.OrderItem orderItem in this.mOrder.Items)
 					{
-						var oi = new Forms.Controls.OrderItem
+						orderItems.Add(new Forms.Controls.OrderItem
 						{
 							Amount = orderItem.Count,
 							Id = orderItem.Id,
@@ -345,11 +345,10 @@ namespace Minotra.Forms.Dialogs.Order
 							Tag = orderItem,
 							Title = orderItem.Title,
 							Info = orderItem.Info
-						};
-						orders.Add(oi);
+						});
 					}
 				}
-				this.orders1.Initialize(orders);
+				this.orders1.Initialize(orderItems);
 				this.mLoading = false;
 				this.pbLoading.Visible = false;
 			}
@@ -367,8 +366,7 @@ namespace Minotra.Forms.Dialogs.Order
 			timer.Tick += delegate (object sender, EventArgs e)
 			{
 				control.BackColor = ((highliting % 2 == 0) ? Color.Red : Color.FromArgb(255, 192, 192));
-				int num2 = highliting;
-				highliting = num2 + 1;
+				highliting++;
 				if (highliting >= 5)
 				{
 					control.BackColor = Color.FromArgb(255, 192, 192);
@@ -422,16 +420,16 @@ namespace Minotra.Forms.Dialogs.Order
 						customer.HouseNr = this.mOrder.CustomerHouseNr;
 						customer.Landline = this.mOrder.CustomerLandline;
 						customer.Mobile = this.mOrder.CustomerMobile;
-						double dis = 0.0;
+						double discount = 0.0;
 						if (!string.IsNullOrEmpty(this.txtCustomerDiscount.Text))
 						{
-							double.TryParse(this.txtCustomerDiscount.Text, out dis);
+							double.TryParse(this.txtCustomerDiscount.Text, out discount);
 						}
 						// Only a positive discount is kept. An empty, zero, negative or unparsable
 						// entry clears it to null, since TryParse leaves 0 on failure.
-						if (dis > 0.0)
+						if (discount > 0.0)
 						{
-							customer.Discount = new double?(dis);
+							customer.Discount = discount;
 						}
 						else
 						{
@@ -446,33 +444,31 @@ namespace Minotra.Forms.Dialogs.Order
 				}
 				// A voucher already on the order was taken from when it was attached, so only a
 				// newly checked one is used here.
-				if (this.mVoucher != null && this.mVoucher.Id > 0L && string.IsNullOrEmpty(this.mOrder.VoucherCode))
+				if (this.mVoucher != null && this.mVoucher.Id > 0 && string.IsNullOrEmpty(this.mOrder.VoucherCode))
 				{
 					this.mOrder.VoucherCode = this.mVoucher.Code;
-					this.mOrder.VoucherId = new int?(this.mVoucher.Id);
-					this.mOrder.VoucherBeforeValue = new double?(this.mVoucher.Value);
+					this.mOrder.VoucherId = this.mVoucher.Id;
+					this.mOrder.VoucherBeforeValue = this.mVoucher.Value;
 					if (this.mOrder.CustomerDiscount != null)
 					{
-						double d = this.mOrder.TotalPrice;
-						double? customerDiscount = this.mOrder.CustomerDiscount;
 						// The customer discount is a percentage of TotalPrice, rounded to cents.
 						// For example, a total of 20.00 with a 15 discount gives 3.00 off, so
 						// 17.00 is left to pay. A 25.00 voucher then keeps 8.00, and a 10.00
 						// voucher drops to 0.
-						double customerDiscoutnValue = Math.Round(d * customerDiscount.Value / 100.0, 2);
+						double customerDiscoutnValue = Math.Round(this.mOrder.TotalPrice * this.mOrder.CustomerDiscount.Value / 100.0, 2);
 						double priceAfterDiscout = this.mOrder.TotalPrice - customerDiscoutnValue;
 						if (this.mVoucher.Value > priceAfterDiscout)
 						{
-							this.mOrder.VoucherAfterValue = new double?(this.mVoucher.Value - priceAfterDiscout);
+							this.mOrder.VoucherAfterValue = this.mVoucher.Value - priceAfterDiscout;
 						}
 						else
 						{
-							this.mOrder.VoucherAfterValue = new double?(0.0);
+							this.mOrder.VoucherAfterValue = 0.0;
 						}
 					}
 					else
 					{
-						this.mOrder.VoucherAfterValue = new double?((this.mVoucher.Value > this.mOrder.TotalPrice) ? (this.mVoucher.Value - this.Order.TotalPrice) : 0.0);
+						this.mOrder.VoucherAfterValue = (this.mVoucher.Value > this.mOrder.TotalPrice) ? (this.mVoucher.Value - this.Order.TotalPrice) : 0.0;
 					}
 					// The voucher's stored value becomes the remaining balance, and that balance
 					// is what the save below persists.
@@ -481,7 +477,7 @@ namespace Minotra.Forms.Dialogs.Order
 					if (this.mOrder.VoucherBeforeValue.Value >= this.mOrder.TotalPrice)
 					{
 						this.mOrder.Payed = true;
-						this.mOrder.PayedDate = new DateTime?(DateTime.UtcNow);
+						this.mOrder.PayedDate = DateTime.UtcNow;
 					}
 					await new VoucherController(Program.Config.DatabasePath).Save(this.mVoucher);
 				}
@@ -508,7 +504,7 @@ namespace Minotra.Forms.Dialogs.Order
 				this.lblStatus.Visible = false;
 				this.pbLoading.Visible = false;
 				this.Saveing = false;
-				if (this.mSaved == null || this.mSaved.Id <= 0L)
+				if (this.mSaved == null || this.mSaved.Id <= 0)
 				{
 					this.lblStatus.Visible = true;
 					this.lblStatus.Text = Strings.ERROR_UNKNOWN_ERROR_PLEASE_TRY_AGAING;
@@ -525,7 +521,7 @@ namespace Minotra.Forms.Dialogs.Order
 			}
 		}
 
-		private void Initializer_KeyUp(object sender, KeyEventArgs e)
+		private void Edit_KeyUp(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -542,7 +538,7 @@ namespace Minotra.Forms.Dialogs.Order
 			this.orders1.SetVoucher(0.0);
 			// A lookup runs only when no voucher is held or the held voucher's Id is negative.
 			// Otherwise the click only clears the shown amount.
-			if (this.mVoucher == null || this.mVoucher.Id < 0L)
+			if (this.mVoucher == null || this.mVoucher.Id < 0)
 			{
 				if (!string.IsNullOrEmpty(this.txtVoucherCode.Text))
 				{
@@ -577,7 +573,7 @@ namespace Minotra.Forms.Dialogs.Order
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				// Enter runs the same check as the button, and nulls are passed because the
+				// Enter runs the voucher check, and nulls are passed because the
 				// handler reads neither argument.
 				btnVoucherCheck_Click(null, null);
 			}
@@ -585,14 +581,14 @@ namespace Minotra.Forms.Dialogs.Order
 
 		private void txtCustomerDiscount_TextChanged(object sender, EventArgs e)
 		{
-			double dis = 0.0;
+			double discount = 0.0;
 			if (!string.IsNullOrEmpty(this.txtCustomerDiscount.Text))
 			{
-				double.TryParse(this.txtCustomerDiscount.Text, out dis);
+				double.TryParse(this.txtCustomerDiscount.Text, out discount);
 			}
 			// Each edit pushes the discount to the order list at once, and unparsable text counts
 			// as 0.
-			this.orders1.SetDiscount(dis);
+			this.orders1.SetDiscount(discount);
 		}
 
 		private void MouseDown_Event(object sender, MouseEventArgs e)
@@ -1391,7 +1387,7 @@ namespace Minotra.Forms.Dialogs.Order
 			this.Padding = new Padding(3);
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Initializer";
-			this.KeyUp += new KeyEventHandler(this.Initializer_KeyUp);
+			this.KeyUp += new KeyEventHandler(this.Edit_KeyUp);
 			this.topPanel.ResumeLayout(false);
 			((ISupportInitialize)this.btnClose).EndInit();
 			this.panelBottom.ResumeLayout(false);
