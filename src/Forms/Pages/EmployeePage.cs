@@ -497,8 +497,8 @@ namespace Minotra.Forms.Pages
             Employee employee = this.GetSelectedEmployee();
             if(employee != null)
             {
-                Dialogs.Employee.WorkingHours.List legacyList = new Dialogs.Employee.WorkingHours.List(employee.Id);
-                legacyList.ShowDialog();
+                Dialogs.Employee.WorkingHours.List listWorkingHours = new Dialogs.Employee.WorkingHours.List(employee.Id);
+                listWorkingHours.ShowDialog();
             }
             else
             {
