@@ -439,10 +439,10 @@ namespace Minotra.Forms.Pages
 
         private void menuColumnsItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem tmp = (ToolStripMenuItem)sender;
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
             // The check mark is toggled here rather than by the menu item itself. The sort menu is
             // then rebuilt to match the visible columns.
-            tmp.CheckState = tmp.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
+            item.CheckState = item.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
             this.FillMenuSort();
             this.DisplayColumns();
         }
