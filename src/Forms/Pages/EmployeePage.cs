@@ -240,7 +240,7 @@ namespace Minotra.Forms.Pages
 
         private void SortDataGrid(string propertyName)
         {
-            if (this.dataGrid.DataSource != null && this.dataGrid.DataSource != null)
+            if (this.dataGrid.DataSource != null)
             {
                 List<Employee> tmpEmployees = (List<Employee>)this.dataGrid.DataSource;
                 // The property is looked up on the first bound item. A Tag or DataPropertyName

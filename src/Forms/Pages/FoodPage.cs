@@ -431,7 +431,7 @@ namespace Minotra.Forms.Pages
         /// </summary>
         private void SortFoods(string propertyName)
         {
-            if (dgFoods.DataSource != null && dgFoods.DataSource != null)
+            if (dgFoods.DataSource != null)
             {
                 // The cast holds because every assignment to this grid's DataSource in this class
                 // is a List<Food> or null.
@@ -728,7 +728,7 @@ namespace Minotra.Forms.Pages
 
         private void SortDrinks(string propertyName)
         {
-            if (dgDrinks.DataSource != null && dgDrinks.DataSource != null)
+            if (dgDrinks.DataSource != null)
             {
                 List<Drink> lst = (List<Drink>)dgDrinks.DataSource;
 
@@ -1010,7 +1010,7 @@ namespace Minotra.Forms.Pages
 
         private void SortIngredients(string propertyName)
         {
-            if (dgIngredients.DataSource != null && dgIngredients.DataSource != null)
+            if (dgIngredients.DataSource != null)
             {
                 List<Ingredient> lst = (List<Ingredient>)dgIngredients.DataSource;
 

@@ -237,7 +237,7 @@ namespace Minotra.Forms.Pages
 
     private void SortServices(string propertyName)
     {
-      if (dataGrid.DataSource != null && dataGrid.DataSource != null)
+      if (dataGrid.DataSource != null)
       {
         List<Service> services = (List<Service>)dataGrid.DataSource;
         // The property is looked up by reflection on the first item, so propertyName must be a
