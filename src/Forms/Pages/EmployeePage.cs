@@ -240,7 +240,7 @@ namespace Minotra.Forms.Pages
 
         private void SortDataGrid(string propertyName)
         {
-            if (this.dataGrid.DataSource != null && this.dataGrid.DataSource != null)
+            if (this.dataGrid.DataSource != null)
             {
                 List<Employee> tmpEmployees = (List<Employee>)this.dataGrid.DataSource;
                 // The property is looked up on the first bound item. A Tag or DataPropertyName
@@ -439,10 +439,10 @@ namespace Minotra.Forms.Pages
 
         private void menuColumnsItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem tmp = (ToolStripMenuItem)sender;
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
             // The check mark is toggled here rather than by the menu item itself. The sort menu is
             // then rebuilt to match the visible columns.
-            tmp.CheckState = tmp.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
+            item.CheckState = item.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
             this.FillMenuSort();
             this.DisplayColumns();
         }
@@ -497,8 +497,8 @@ namespace Minotra.Forms.Pages
             Employee employee = this.GetSelectedEmployee();
             if(employee != null)
             {
-                Dialogs.Employee.WorkingHours.List legacyList = new Dialogs.Employee.WorkingHours.List(employee.Id);
-                legacyList.ShowDialog();
+                Dialogs.Employee.WorkingHours.List listWorkingHours = new Dialogs.Employee.WorkingHours.List(employee.Id);
+                listWorkingHours.ShowDialog();
             }
             else
             {
