@@ -44,6 +44,11 @@ namespace Minotra.Tests
             Until(() => { service.Start(); return again.Wait(100); });
             service.Stop();
             listener.Stop();
+            // A refused connection is reported, and Stop after it ends quietly.
+            Until(() => { service.Start(); return errors.TryTake(out var error, 100) && error.Exception is SocketException; });
+            Thread.Sleep(300);
+            service.Stop();
+            Assert.False(errors.TryTake(out _, 500));
         }
 
         [Fact]

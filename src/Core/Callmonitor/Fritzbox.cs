@@ -52,7 +52,7 @@ namespace Minotra.Core.Callmonitor
             {
                 if (mClient != null)
                 {
-                    if (mClient.Connected)
+                    if (mClient.Client != null && mClient.Connected)
                     {
                         mClient.Close();
                     }
